@@ -1,0 +1,13 @@
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+
+namespace WPT_USBDCService.My
+{
+    internal sealed partial class MyComputer
+    {
+        [System.Diagnostics.DebuggerHidden()]
+        public MyComputer() : base()
+        {
+        }
+    }
+}
