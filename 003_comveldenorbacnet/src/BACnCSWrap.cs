@@ -100,7 +100,9 @@ namespace com.veldenor.bacnet
         BACnetDataLinkLayerAnexH,
         BACnetDataLinkLayerOldAPI,
         BACnetDataLinkLayerLibraryModule,
-        BACnetDataLinkLayerIEIEJ
+        BACnetDataLinkLayerIEIEJ,
+        DW_IP = BACnetDataLinkLayerIP,
+        DW_VIRTUAL = 11
     };
     /// <summary>
     /// Each day is a single bit, so days combine with bitwise OR. For example, Monday | Friday is 1
@@ -130,7 +132,8 @@ namespace com.veldenor.bacnet
         BACnetDeviceStatusDownloadRequired,
         BACnetDeviceStatusDownloadInProgress,
         BACnetDeviceStatusNonOperational,
-        BACnetDeviceStatusBackupInProgress
+        BACnetDeviceStatusBackupInProgress,
+        OPERATIONAL = BACnetDeviceStatusOperational
     };
     /// <summary>
     /// Normal is 0, so a zero-initialised value reads as Normal. Values run up to EgressOpen = 8.
@@ -389,7 +392,14 @@ namespace com.veldenor.bacnet
         UNITS_revolutions_per_minute =                                      104,
         UNITS_square_meters_per_Newton =                                    185,
         UNITS_watts_per_meter_per_degree_Kelvin =                           189,
-        UNITS_watts_per_square_meter_degree_kelvin =                        141
+        UNITS_watts_per_square_meter_degree_kelvin =                        141,
+        UNITS_DEGREES_CELSIUS = UNITS_degrees_Celsius,
+        UNITS_DEGREES_FAHRENHEIT = UNITS_degrees_Fahrenheit,
+        UNITS_MILLIAMPERES = UNITS_milliamperes,
+        UNITS_NO_UNITS = UNITS_no_units,
+        UNITS_PERCENT = UNITS_percent,
+        UNITS_POUNDS_FORCE_PER_SQUARE_INCH = UNITS_pounds_force_per_square_inch,
+        UNITS_WATTS = UNITS_watts
     };
     /// <summary>
     /// Values 0 to 29 line up one to one with BACnetConfirmedServiceChoice, so a service choice
@@ -569,7 +579,8 @@ namespace com.veldenor.bacnet
 		InternalObjectPresentValueReadRequest,
 		InternalObjectWrite,
 		InternalObjectCreate,
-		InternalObjectDelete
+		InternalObjectDelete,
+		WRITE_PRESENT_VALUE_MESSAGE = InternalObjectWrite
 	};
 
 }

@@ -4,6 +4,8 @@ namespace com.veldenor.bacnet {
 /// </summary>
 public enum BACnetBinaryPV {
   BACnetBinaryPVInactive = 0,
-  BACnetBinaryPVActive = 1
+  BACnetBinaryPVActive = 1,
+  BINARY_INACTIVE = BACnetBinaryPVInactive,
+  BINARY_ACTIVE = BACnetBinaryPVActive
 }
 }

@@ -124,7 +124,8 @@ namespace com.veldenor.bacnet
 	public enum BACnetNotifyType {
 		NotifyTypeAlarm = 0,
 		NotifyTypeEvent,
-		NotifyTypeAckNotification
+		NotifyTypeAckNotification,
+		NOTIFY_ALARM = NotifyTypeAlarm
 	}
 	
 	public enum BACnetObjectChoice {
@@ -232,7 +233,8 @@ namespace com.veldenor.bacnet
 		BACnetUnConfirmedServiceChoiceTimeSynchronization,
 		BACnetUnConfirmedServiceChoiceWhoHas,
 		BACnetUnConfirmedServiceChoiceWhoIs,
-		BACnetUnConfirmedServiceChoiceUtcTimeSynchronization
+		BACnetUnConfirmedServiceChoiceUtcTimeSynchronization,
+		W_I_AM = BACnetUnConfirmedServiceChoiceIam
 	}
 	
 	/// <summary>
@@ -312,7 +314,12 @@ namespace com.veldenor.bacnet
 		/// </summary>
 		LOG_LEVEL_WARNING = 3,
 		LOG_LEVEL_NETWORK,
-		LOG_LEVEL_DEBUG
+		LOG_LEVEL_DEBUG,
+		LOG_LEVEL_WARN = LOG_LEVEL_WARNING,
+		LOG_LEVEL_NETWORKINFO = LOG_LEVEL_NETWORK,
+		LOG_LEVEL_SESSIONINFO = 6,
+		LOG_LEVEL_ALARM = 7,
+		LOG_LEVEL_REQUEST = 8
 	}
 	
 	public enum TRACE_MESSAGE_TYPE
@@ -331,13 +338,15 @@ namespace com.veldenor.bacnet
 	{
 		INTRINSIC_REPORTING = 0,
 		OBJECT_NAME_WRITEABLE,
+		EVENT_ENABLE_PROPERTIES_PRESENT = INTRINSIC_REPORTING
 	}
 	
 	public enum OBJECT_PROPERTY_ACCESS_LEVEL
 	{
 		READ_ONLY = 0,
 		READ_WRITE,
-		HIDDEN
+		HIDDEN,
+		WRITABLE = READ_WRITE
 	}
 	
 	public enum BACnetSecurityReturnCode

@@ -4,6 +4,8 @@ using System;
 using System.Runtime.InteropServices;
 
 public class CBACnetObjectCommand : CBACnetObjectContainer {
+  private HandleRef swigCPtr;
+
   /// <summary>
   /// The base class gets the pointer converted to the container type, while this class keeps the
   /// original pointer for its own native calls. Both refer to the same native object.

@@ -6,7 +6,7 @@ using System.Threading;
 using System.Text;
 using Microsoft.VisualBasic;
 using CY_LicensingComponent;
-using CYSYS.CommonComponent;
+using IXROTIX.CommonComponent;
 using System.Windows.Forms;
 
 
@@ -73,7 +73,7 @@ namespace WPT_USBDCService
             {
                 m_oPollingThread.Start();
             }
-            LogUtility.LogMessage(constLogSource, "Call OnStart()", LogUtility.LogLevel.Info);
+            LogUtility.LogMessage(constLogSource, "Call OnStart()", LogUtility.LogLevel.Information);
         }
 
         protected override void OnStop()
@@ -151,7 +151,7 @@ namespace WPT_USBDCService
                 // Thread.Sleep takes milliseconds, so the default of 1 waits 1 ms; the checked
                 // cast throws OverflowException if SMS_POLL_TIME exceeds int.MaxValue.
                 System.Threading.Thread.Sleep(checked((int)SMS_POLL_TIME));
-                LogUtility.LogMessage(constLogSource, "Call USBReader Form", LogUtility.LogLevel.Info);
+                LogUtility.LogMessage(constLogSource, "Call USBReader Form", LogUtility.LogLevel.Information);
                 // Launch USB main form
                 frmUSBReader = new USBReader();
                 frmUSBReader.StartPosition = FormStartPosition.Manual;
