@@ -7,7 +7,7 @@ namespace WPT_DiagnosticComponent
     {
         #region Fields
 
-        private CYSYS.CommonComponent.LogUtility AppLog = new CYSYS.CommonComponent.LogUtility();
+        private IXROTIX.CommonComponent.LogUtility AppLog = new IXROTIX.CommonComponent.LogUtility();
         public string LogPrefix = "ANALYZER : ";
 
         #endregion Fields
@@ -32,7 +32,7 @@ namespace WPT_DiagnosticComponent
         {
             //Calling the wrapper from APP_FrameWork to log debug messages
 
-            CYSYS.CommonComponent.LogUtility.LogMessage(this.LogPrefix, Message, CYSYS.CommonComponent.LogUtility.LogLevel.DEBUG);
+            IXROTIX.CommonComponent.LogUtility.LogMessage(this.LogPrefix, Message, IXROTIX.CommonComponent.LogUtility.LogLevel.Debug);
         }
 
         /// <summary>
@@ -43,7 +43,7 @@ namespace WPT_DiagnosticComponent
         {
             //Calling the wrapper from APP_FrameWork to log Info messages
 
-            CYSYS.CommonComponent.LogUtility.LogMessage(this.LogPrefix, Message, CYSYS.CommonComponent.LogUtility.LogLevel.INFO);
+            IXROTIX.CommonComponent.LogUtility.LogMessage(this.LogPrefix, Message, IXROTIX.CommonComponent.LogUtility.LogLevel.Information);
         }
 
         /// <summary>
@@ -54,7 +54,7 @@ namespace WPT_DiagnosticComponent
         {
             //Calling the wrapper from APP_FrameWork to log error messages
 
-            CYSYS.CommonComponent.LogUtility.LogMessage(this.LogPrefix, Message, CYSYS.CommonComponent.LogUtility.LogLevel.ERROR);
+            IXROTIX.CommonComponent.LogUtility.LogMessage(this.LogPrefix, Message, IXROTIX.CommonComponent.LogUtility.LogLevel.Error);
         }
 
         /// <summary>
@@ -66,7 +66,7 @@ namespace WPT_DiagnosticComponent
         {
             //Calling the wrapper from APP_FrameWork to log exceptions
 
-            CYSYS.CommonComponent.LogUtility.LogException(this.LogPrefix, Message, CYSYS.CommonComponent.LogUtility.LogLevel.FATAL, ex, null);
+            IXROTIX.CommonComponent.LogUtility.LogException(this.LogPrefix, Message, IXROTIX.CommonComponent.LogUtility.LogLevel.Critical, ex, null);
         }
 
         /// <summary>

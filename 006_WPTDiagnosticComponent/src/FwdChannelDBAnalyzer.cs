@@ -3,7 +3,6 @@ using System.Data;
 using System.Configuration;
 
 using IXROTIX.Fatwire.DL.ValueObject;
-using IXROTIX.Fatwire.BL;
 using IXROTIX.CommonComponent;
 
 namespace WPT_DiagnosticComponent
@@ -46,6 +45,8 @@ namespace WPT_DiagnosticComponent
             {
                 objCommon.InfoLog("Starting Analyzing Fwd Data");
                 this.AnalyzeFwdData();
+                this.FindAndUpdateDefectiveNode();
+                objDBComponent.ExecuteToD();
                  objCommon.InfoLog("Completed Analyzing Fwd Data");
             }
             catch (Exception ex)
