@@ -6,4 +6,5 @@ cd "$(dirname "$0")/.."
 bash scripts/setup.sh
 export MONO_IOMAP=all
 dotnet build WPT.slnx -nologo -v q
+bash scripts/web.sh start
 xvfb-run -a dotnet test tests/WptTests/WptTests.csproj --no-build -nologo

@@ -1,5 +1,4 @@
 using System;
-using IXROTIX.DataComponent;
 using System.Diagnostics.SymbolStore;
 
 namespace VelmeDex
@@ -36,7 +35,7 @@ namespace VelmeDex
         /// <param name="Message">Log message.</param>
         public void DebugLog(string Message)
         {
-            IXROTIX.CommonComponent.LogUtility.LogMessage(LogPrefix, Message, IXROTIX.CommonComponent.LogUtility.LogLevel.DEBUG);
+            IXROTIX.CommonComponent.LogUtility.LogMessage(LogPrefix, Message, IXROTIX.CommonComponent.LogUtility.LogLevel.Debug);
         }
 
         /// <summary>
@@ -45,7 +44,7 @@ namespace VelmeDex
         /// <param name="Message">Log message.</param>
         public void InfoLog(string Message)
         {
-            IXROTIX.CommonComponent.LogUtility.LogMessage(LogPrefix, Message, IXROTIX.CommonComponent.LogUtility.LogLevel.INFO);
+            IXROTIX.CommonComponent.LogUtility.LogMessage(LogPrefix, Message, IXROTIX.CommonComponent.LogUtility.LogLevel.Information);
         }
 
         /// <summary>
@@ -54,7 +53,7 @@ namespace VelmeDex
         /// <param name="Message">Log message.</param>
         public void ErrorLog(string Message)
         {
-            IXROTIX.CommonComponent.LogUtility.LogMessage(LogPrefix, Message, IXROTIX.CommonComponent.LogUtility.LogLevel.ERROR);
+            IXROTIX.CommonComponent.LogUtility.LogMessage(LogPrefix, Message, IXROTIX.CommonComponent.LogUtility.LogLevel.Error);
         }
         /// <summary>
         /// This method logs fatal errors with their exception.
@@ -64,7 +63,7 @@ namespace VelmeDex
         {
             // The exception is passed along with the message, so the full details reach the log.
             // The last argument is always null here.
-            IXROTIX.CommonComponent.LogUtility.LogException(LogPrefix, Message, IXROTIX.CommonComponent.LogUtility.LogLevel.FATAL, ex, null);
+            IXROTIX.CommonComponent.LogUtility.LogException(LogPrefix, Message, IXROTIX.CommonComponent.LogUtility.LogLevel.Critical, ex, null);
         }
         #endregion
     }

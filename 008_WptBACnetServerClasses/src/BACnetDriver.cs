@@ -469,7 +469,7 @@ namespace WptBACnetServerClasses
                 DatabaseHelper database = new DatabaseHelper();
                 bool bRecordExists = false;
 
-                SqlDataReader reader = database.GetRecordset("select ConfigValue from WPT_sysConfig where ConfigName = 'BACnetVirtualNID'");
+                System.Data.Common.DbDataReader reader = database.GetRecordset("select ConfigValue from WPT_sysConfig where ConfigName = 'BACnetVirtualNID'");
 
                 // The database value is used when it is present and non-empty. Otherwise a new ID
                 // is chosen and stored.
@@ -929,7 +929,7 @@ namespace WptBACnetServerClasses
             newState = START_STATE.WAITFORDB;
 
             DatabaseHelper database = new DatabaseHelper();
-            SqlDataReader reader = database.GetRecordset("select ConfigValue from WPT_sysConfig where ConfigName = 'BACnetRestartFlag'");
+            System.Data.Common.DbDataReader reader = database.GetRecordset("select ConfigValue from WPT_sysConfig where ConfigName = 'BACnetRestartFlag'");
             if (reader == null)
             {
                 Thread.Sleep(DATABASE_WAIT_TIME);
@@ -1517,7 +1517,7 @@ namespace WptBACnetServerClasses
             DatabaseHelper database = new DatabaseHelper();
 
             // A single query both detects the table and reads the maximum thermostat ID.
-            SqlDataReader reader = database.GetRecordset(
+            System.Data.Common.DbDataReader reader = database.GetRecordset(
                     @"if Not Exists(select * from sys.tables where Name = N'Adura_Lighting' and Object_ID = Object_ID(N'Adura_Lighting'))
 	                                                        select 0
                                                         else
@@ -2275,7 +2275,7 @@ namespace WptBACnetServerClasses
                     // One query per device is made in a loop. The device IDs were copied into an
                     // array first, because Remove changes the collection while it is being
                     // iterated.
-                    SqlDataReader reader = database.GetRecordset("select BACnetObjectId from WPT_Nodes where BACnetObjectId = " + deviceIdList[index]);
+                    System.Data.Common.DbDataReader reader = database.GetRecordset("select BACnetObjectId from WPT_Nodes where BACnetObjectId = " + deviceIdList[index]);
                     if (reader.HasRows == false)
                     {
                         // Removal is permanent for this run, and the next Save drops the device
@@ -2325,7 +2325,7 @@ namespace WptBACnetServerClasses
                     // A device is kept if its ID matches a thermostat node, or if it maps back to
                     // a lighting row through the ID offset. For example, with an offset of
                     // 2200000, device 2200015 is kept when lighting ID 15 exists.
-                    SqlDataReader reader = database.GetRecordset("select BACnetObjectId from WPT_Nodes where BACnetObjectId = " + deviceIdList[index] + " UNION " + "select ID + " + m_MAX_WPTBACnetObjectIDGap + " as BACnetObjectId from Adura_Lighting where ID = " + (deviceIdList[index] - m_MAX_WPTBACnetObjectIDGap));
+                    System.Data.Common.DbDataReader reader = database.GetRecordset("select BACnetObjectId from WPT_Nodes where BACnetObjectId = " + deviceIdList[index] + " UNION " + "select ID + " + m_MAX_WPTBACnetObjectIDGap + " as BACnetObjectId from Adura_Lighting where ID = " + (deviceIdList[index] - m_MAX_WPTBACnetObjectIDGap));
                     if (reader.HasRows == false)
                     {
                         // Removal here covers both thermostat and lighting devices.
@@ -2376,7 +2376,7 @@ namespace WptBACnetServerClasses
 
                 // IsDeadband and WPTSWVersion default to 0 when NULL. The 0 version counts as old
                 // firmware, below 37.
-                SqlDataReader reader = database.GetRecordset(@"select a.BACnetObjectId, a.NodeName, a.Model, a.Location, a.Rev, a.ID, a.NetworkId, a.DefectiveNodeFlag, ISNULL(a.IsDeadband, 0), ISNULL(a.WPTSWVersion, 0) from WPT_Nodes a");
+                System.Data.Common.DbDataReader reader = database.GetRecordset(@"select a.BACnetObjectId, a.NodeName, a.Model, a.Location, a.Rev, a.ID, a.NetworkId, a.DefectiveNodeFlag, ISNULL(a.IsDeadband, 0), ISNULL(a.WPTSWVersion, 0) from WPT_Nodes a");
                 while (reader.Read())
                 {
                     // A node with a NULL BACnet ID is logged and skipped.
@@ -2409,10 +2409,11 @@ namespace WptBACnetServerClasses
                                 saveFlag = true;
                                 logger.Info("Loading default BACnet settings for Node ID " + reader[5].ToString());
                                 // The parsing here depends on the fixed column order of the select
-                                // above. Columns 7 and 8 must give "True"/"False" text for
-                                // Boolean.Parse. A NULL in any column other than the ID throws,
-                                // and the load is retried.
-                                LoadWptDevice(virtualDevices.Add(bacnetObjectId), reader[1].ToString(), reader[2].ToString(), reader[3].ToString(), reader[4].ToString(), Int32.Parse(reader[5].ToString()), Int32.Parse(reader[6].ToString()), Boolean.Parse(reader[7].ToString()), Boolean.Parse(reader[8].ToString()), Int32.Parse(reader[9].ToString()));
+                                // above. Column 7 must give "True"/"False" text for
+                                // Boolean.Parse; column 8, an ISNULL, may give 0 or 1 as well. A
+                                // NULL in any column other than the ID throws, and the load is
+                                // retried.
+                                LoadWptDevice(virtualDevices.Add(bacnetObjectId), reader[1].ToString(), reader[2].ToString(), reader[3].ToString(), reader[4].ToString(), Int32.Parse(reader[5].ToString()), Int32.Parse(reader[6].ToString()), Boolean.Parse(reader[7].ToString()), Convert.ToBoolean(reader[8]), Int32.Parse(reader[9].ToString()));
                             }
                             else
                             {
@@ -2471,7 +2472,7 @@ namespace WptBACnetServerClasses
                 // Lighting devices get their BACnet ID as the database ID plus
                 // m_MAX_WPTBACnetObjectIDGap, which keeps them apart from thermostat IDs. For
                 // example, ID 7 with an offset of 2200000 gives 2200007.
-                SqlDataReader reader = database.GetRecordset(@"select b.ID + " + m_MAX_WPTBACnetObjectIDGap + " as BACnetObjectId, b.SensorName, b.Status from Adura_Lighting b");
+                System.Data.Common.DbDataReader reader = database.GetRecordset(@"select b.ID + " + m_MAX_WPTBACnetObjectIDGap + " as BACnetObjectId, b.SensorName, b.Status from Adura_Lighting b");
                 while (reader.Read())
                 {
                     if (reader.IsDBNull(0))
@@ -2570,7 +2571,7 @@ namespace WptBACnetServerClasses
                 // the newest status-1250 setpoint row whose occupancy state is 1 or 2 and differs
                 // from the current one. That row becomes the "other" setpoint, and it is NULL when
                 // no such row exists.
-                SqlDataReader reader = database.GetRecordset(
+                System.Data.Common.DbDataReader reader = database.GetRecordset(
                     @"select a.BACnetObjectId, b.BACnetStatusFlag, 
                                                     case when a.IsDeadband = 1 Then NULL
                                                     else b.SetTemp 
@@ -2717,7 +2718,7 @@ namespace WptBACnetServerClasses
                                 setpointTemp, float.Parse(reader[3].ToString()),
                                 setpointTemp_CoolAbove, setpointTemp_HeatBelow,
                                 float.Parse(reader[6].ToString()), float.Parse(reader[7].ToString()),
-                                Boolean.Parse(reader[8].ToString()), Boolean.Parse(reader[9].ToString()),
+                                Boolean.Parse(reader[8].ToString()), Convert.ToBoolean(reader[9]),
                                 Int32.Parse(reader[10].ToString()), other_SetpointTemp, other_SetpointTemp_CoolAbove, other_SetpointTemp_HeatBelow, isOccSupported);
                         }
                     }
@@ -2760,7 +2761,7 @@ namespace WptBACnetServerClasses
                 DatabaseHelper database = new DatabaseHelper();
                 // Reader columns 1 to 4 are parsed without null checks. A NULL throws, and -1 is
                 // returned so that the startup state machine waits and tries again.
-                SqlDataReader reader = database.GetRecordset(@"select b.ID + " + m_MAX_WPTBACnetObjectIDGap + " as BACnetObjectID, b.KW, b.mAmps, b.RelayState, b.Status from Adura_Lighting b");
+                System.Data.Common.DbDataReader reader = database.GetRecordset(@"select b.ID + " + m_MAX_WPTBACnetObjectIDGap + " as BACnetObjectID, b.KW, b.mAmps, b.RelayState, b.Status from Adura_Lighting b");
                 while (reader.Read())
                 {
                     if (!reader.IsDBNull(0))
@@ -2832,7 +2833,7 @@ namespace WptBACnetServerClasses
                     // SetTemp, 3 ambient, 4 CoolAbove, 5 HeatBelow, 6 pressure, 7 battery, 8
                     // override, 9 manual flag, 10 status flags, 11 deadband and 12 occupancy.
                     // Adding a column anywhere but at the end shifts every index that follows it.
-                    SqlDataReader reader = database.GetRecordset(
+                    System.Data.Common.DbDataReader reader = database.GetRecordset(
                                 @"select b.BACnetObjectId, b.DefectiveNodeFlag, 
                                                         case when b.IsDeadband = 1 Then NULL
 		                                                else a.SetTemp 
@@ -2898,7 +2899,7 @@ namespace WptBACnetServerClasses
                                                             setpointTemp_CoolAbove, setpointTemp_HeatBelow,
                                                             float.Parse(reader[6].ToString()), float.Parse(reader[7].ToString()),
                                                             Boolean.Parse(reader[8].ToString()), Boolean.Parse(reader[9].ToString()),
-															reader[10].ToString(), Boolean.Parse(reader[11].ToString()), Int32.Parse(reader[12].ToString()));
+															reader[10].ToString(), Convert.ToBoolean(reader[11]), Int32.Parse(reader[12].ToString()));
                             // If virtual node exists
                             if (ret == 0)
                             {

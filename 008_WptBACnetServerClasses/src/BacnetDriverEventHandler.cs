@@ -361,13 +361,13 @@ namespace WptBACnetServerClasses
                 string strNetworkID = string.Empty;
 
                 #region Retrieving current node information
-                SqlDataReader dataReader = dbHelper.GetRecordset("select ID, NetworkID, ISNULL(IsDeadband, 0) from WPT_Nodes b where BACnetObjectID = " + currentBACnetObjectID.ToString());
+                System.Data.Common.DbDataReader dataReader = dbHelper.GetRecordset("select ID, NetworkID, ISNULL(IsDeadband, 0) from WPT_Nodes b where BACnetObjectID = " + currentBACnetObjectID.ToString());
 
                 // Only the first node that matches the object ID is used. With no match strNodeID
                 // stays empty and nothing is written.
                 if (dataReader.Read())
                 {
-                    bIsDeadband = bool.Parse(dataReader[2].ToString());
+                    bIsDeadband = Convert.ToBoolean(dataReader[2]);
                     strNodeID = dataReader[0].ToString();
                     strNetworkID = dataReader[1].ToString();
                 }
@@ -580,11 +580,11 @@ namespace WptBACnetServerClasses
                 int coolAbove = 0;
 
                 DatabaseHelper dbHelper = new DatabaseHelper();
-                SqlDataReader dataReader = dbHelper.GetRecordset("select ID, NetworkID, ISNULL(IsDeadband, 0) from WPT_Nodes b where BACnetObjectID = " + currentBACnetObjectID.ToString());
+                System.Data.Common.DbDataReader dataReader = dbHelper.GetRecordset("select ID, NetworkID, ISNULL(IsDeadband, 0) from WPT_Nodes b where BACnetObjectID = " + currentBACnetObjectID.ToString());
 
                 if (dataReader.Read())
                 {
-                    bIsDeadband = bool.Parse(dataReader[2].ToString());
+                    bIsDeadband = Convert.ToBoolean(dataReader[2]);
                     strNodeID = dataReader[0].ToString();
                     strNetworkID = dataReader[1].ToString();
                 }
@@ -740,7 +740,7 @@ namespace WptBACnetServerClasses
                 DatabaseHelper dbHelper = new DatabaseHelper();
                 string strNodeID = string.Empty;
                 string strNetworkID = string.Empty;
-                SqlDataReader dataReader = dbHelper.GetRecordset("select ID, NetworkID from WPT_Nodes b where BACnetObjectID = " + currentBACnetObjectID.ToString());
+                System.Data.Common.DbDataReader dataReader = dbHelper.GetRecordset("select ID, NetworkID from WPT_Nodes b where BACnetObjectID = " + currentBACnetObjectID.ToString());
 
                 if (dataReader.Read())
                 {
@@ -815,13 +815,13 @@ namespace WptBACnetServerClasses
                 bool bIsDeadband = false;
                 string strNodeID = string.Empty;
                 string strNetworkID = string.Empty;
-                SqlDataReader dataReader = dbHelper.GetRecordset("select ID, NetworkID, ISNULL(IsDeadband, 0) from WPT_Nodes b where BACnetObjectID = " + currentBACnetObjectID.ToString());
+                System.Data.Common.DbDataReader dataReader = dbHelper.GetRecordset("select ID, NetworkID, ISNULL(IsDeadband, 0) from WPT_Nodes b where BACnetObjectID = " + currentBACnetObjectID.ToString());
 
                 if (dataReader.Read())
                 {
                     strNodeID = dataReader[0].ToString();
                     strNetworkID = dataReader[1].ToString();
-                    bIsDeadband = bool.Parse(dataReader[2].ToString());
+                    bIsDeadband = Convert.ToBoolean(dataReader[2]);
                 }
                 dataReader.Close();
                 #endregion

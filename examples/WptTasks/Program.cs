@@ -1,6 +1,8 @@
 using System;
 using System.Configuration;
 using WPT_DiagnosticComponent;
+using WPT_WebServiceClient;
+using VelmeDex;
 
 namespace WptTasks
 {
@@ -21,8 +23,14 @@ namespace WptTasks
                     new FwdChannelDBAnalyzer(int.Parse(ConfigurationManager.AppSettings["NoOfCycleForDefectiveNode"]),
                         int.Parse(ConfigurationManager.AppSettings["NodeRefreshRate"])).ExecuteTask();
                     return 0;
+                case "upload":
+                    new UploaderWSClient(ConfigurationManager.AppSettings["SiteID"]).ExecuteService();
+                    return 0;
+                case "notify":
+                    new Messenger().ExecuteTask();
+                    return 0;
                 default:
-                    Console.Error.WriteLine("Usage: WptTasks.exe parse|analyze");
+                    Console.Error.WriteLine("Usage: WptTasks.exe parse|analyze|upload|notify");
                     return 1;
             }
         }

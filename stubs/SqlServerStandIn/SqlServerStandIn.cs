@@ -1,7 +1,8 @@
 // Stand-in for SQL Server: an ADO.NET provider (DbProviderFactory) that hands the work to MariaDB
 // through MySqlConnector. Configs name it by its provider name, "SqlServerStandIn", where a site
 // with SQL Server names System.Data.SqlClient. Before a command runs, it rewrites the few T-SQL
-// forms the project's SQL uses: [name], TOP n, ISNULL(a, b) and If Not Exists (...) statement.
+// forms the project's SQL uses: [name], TOP n, ISNULL(a, b) and If [Not] Exists (...) statement
+// [Else statement].
 using System;
 using System.Data;
 using System.Data.Common;
@@ -127,20 +128,22 @@ namespace SqlServerStandIn
         private static readonly Regex Bracketed = new Regex(@"\[([^\[\]']+)\]");
         private static readonly Regex IsNull = new Regex(@"\bISNULL\s*\(", RegexOptions.IgnoreCase);
         private static readonly Regex Top = new Regex(@"\bSELECT\s+TOP\s*\(?\s*(\d+)\s*\)?\s+([^;]*)", RegexOptions.IgnoreCase);
-        private static readonly Regex IfNotExists = new Regex(@"^\s*IF\s+NOT\s+EXISTS\s*\(", RegexOptions.IgnoreCase);
+        private static readonly Regex IfExists = new Regex(@"^\s*IF\s+(NOT\s+)?EXISTS\s*\(", RegexOptions.IgnoreCase);
+        private static readonly Regex Else = new Regex(@"\s+ELSE\s+", RegexOptions.IgnoreCase);
 
         public static string Rewrite(string sql)
         {
             sql = Bracketed.Replace(sql, "`$1`");
             sql = IsNull.Replace(sql, "IFNULL(");
             sql = Top.Replace(sql, "SELECT $2 LIMIT $1");
-            Match m = IfNotExists.Match(sql);
+            Match m = IfExists.Match(sql);
             if (m.Success)
             {
                 int close = MatchingParenthesis(sql, m.Length - 1);
                 string condition = sql.Substring(m.Length - 1, close - m.Length + 2);
-                string statement = sql.Substring(close + 1).Trim().TrimEnd(';');
-                sql = "BEGIN NOT ATOMIC IF NOT EXISTS " + condition + " THEN " + statement + "; END IF; END";
+                // The first Else after the condition starts the other branch.
+                string statement = Else.Replace(sql.Substring(close + 1).Trim().TrimEnd(';'), "; ELSE ", 1);
+                sql = "BEGIN NOT ATOMIC IF " + m.Groups[1].Value + "EXISTS " + condition + " THEN " + statement + "; END IF; END";
             }
             return sql;
         }

@@ -91,6 +91,174 @@ namespace VelmeDex.WPTEmailService {
         [XmlSerializerFormatAttribute()]
         GetVersionResponse1 GetVersion(GetVersionRequest1 request);
     }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.Serializable()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class EMailInput {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.3082")]
+    [System.Serializable()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://tempuri.org/")]
+    public partial class CommunicationOutput {
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [MessageContractAttribute(IsWrapped=false)]
+    public partial class HelloWorldRequest {
+        
+        public HelloWorldRequest() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [MessageContractAttribute(IsWrapped=false)]
+    public partial class HelloWorldResponse {
+        
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public string @string;
+        
+        public HelloWorldResponse() {
+        }
+        
+        public HelloWorldResponse(string @string) {
+            this.@string = @string;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [MessageContractAttribute(IsWrapped=false)]
+    public partial class SendMailDirectRequest {
+        
+        public SendMailDirectRequest() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [MessageContractAttribute(IsWrapped=false)]
+    public partial class SendMailDirectResponse {
+        
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public bool boolean;
+        
+        public SendMailDirectResponse() {
+        }
+        
+        public SendMailDirectResponse(bool boolean) {
+            this.boolean = boolean;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [MessageContractAttribute(IsWrapped=false)]
+    public partial class GetVersionRequest {
+        
+        public GetVersionRequest() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [MessageContractAttribute(IsWrapped=false)]
+    public partial class GetVersionResponse {
+        
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public string @string;
+        
+        public GetVersionResponse() {
+        }
+        
+        public GetVersionResponse(string @string) {
+            this.@string = @string;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [MessageContractAttribute(IsWrapped=false)]
+    public partial class HelloWorldRequest1 {
+        
+        public HelloWorldRequest1() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [MessageContractAttribute(IsWrapped=false)]
+    public partial class HelloWorldResponse1 {
+        
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public string @string;
+        
+        public HelloWorldResponse1() {
+        }
+        
+        public HelloWorldResponse1(string @string) {
+            this.@string = @string;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [MessageContractAttribute(IsWrapped=false)]
+    public partial class SendMailDirectRequest1 {
+        
+        public SendMailDirectRequest1() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [MessageContractAttribute(IsWrapped=false)]
+    public partial class SendMailDirectResponse1 {
+        
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public bool boolean;
+        
+        public SendMailDirectResponse1() {
+        }
+        
+        public SendMailDirectResponse1(bool boolean) {
+            this.boolean = boolean;
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [MessageContractAttribute(IsWrapped=false)]
+    public partial class GetVersionRequest1 {
+        
+        public GetVersionRequest1() {
+        }
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
+    [MessageContractAttribute(IsWrapped=false)]
+    public partial class GetVersionResponse1 {
+        
+        [MessageBodyMemberAttribute(Namespace="http://tempuri.org/", Order=0)]
+        public string @string;
+        
+        public GetVersionResponse1() {
+        }
+        
+        public GetVersionResponse1(string @string) {
+            this.@string = @string;
+        }
+    }
 }
 
 namespace VelmeDex.net.primemessage.www {

@@ -1,0 +1,145 @@
+using System;
+using System.Configuration;
+using System.Data.Common;
+using System.Diagnostics;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Xml.Linq;
+using log4net.Appender;
+using log4net.Config;
+using WPT_WebServiceClient;
+using WPT_WebServiceClient.WPTUploadService;
+using Xunit;
+
+namespace WptTests
+{
+    /// <summary>
+    /// The upload client (part 004) against the upload server's stand-in on the web host, whose
+    /// UploadService.txt (in site/) holds one line per site number handed out and per upload.
+    /// </summary>
+    public class UploadTests
+    {
+        private static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
+
+        public UploadTests()
+        {
+            try
+            {
+                new WebClient().DownloadString("http://127.0.0.1:8080/UploadService.asmx?wsdl");
+            }
+            catch (WebException)
+            {
+                Process.Start(new ProcessStartInfo("bash", "scripts/web.sh start") { WorkingDirectory = Root, UseShellExecute = false }).WaitForExit();
+            }
+        }
+
+        [Fact]
+        public void ANewSiteGetsItsNumberFromTheServerUploadsItsTablesAndStoresTheUploadTime()
+        {
+            Query("DELETE FROM WPT_SiteSettings");
+
+            Assert.Contains("Successfully Completed", Upload());
+
+            string siteID = Query("SELECT SiteID FROM WPT_SiteSettings");
+            Assert.Contains("GetSiteID " + siteID, Received());
+            Assert.Contains(Received(), l => l.StartsWith("UploadDataVersion2 site " + siteID + ": WPT_SiteSettings 1, WPT_Nodes " + Query("SELECT COUNT(*) FROM WPT_Nodes") + ", "));
+            Assert.NotEqual("", Query("SELECT LastUploadedTime FROM WPT_SiteSettings"));
+        }
+
+        [Theory]
+        [InlineData(true, "Successfully Completed")]
+        [InlineData(false, "Unknown site ID 999999")]
+        public void AnExistingSiteUploadsUnderItsNumberAndKeepsItsRowWhenTheServerRefuses(bool known, string logged)
+        {
+            int siteID = 999999;
+            if (known)
+            {
+                UploadServiceSoapClient client = new UploadServiceSoapClient("UploadServiceSoap1");
+                siteID = client.GetSiteID();
+                client.Close();
+            }
+            Query("DELETE FROM WPT_SiteSettings; INSERT INTO WPT_SiteSettings (SiteID) VALUES (" + siteID + ")");
+            int handedOut = Received().Count(l => l.StartsWith("GetSiteID "));
+
+            Assert.Contains(logged, Upload());
+
+            Assert.Equal(handedOut, Received().Count(l => l.StartsWith("GetSiteID ")));
+            Assert.Equal(siteID.ToString(), Query("SELECT SiteID FROM WPT_SiteSettings"));
+            Assert.Equal(known, Query("SELECT LastUploadedTime FROM WPT_SiteSettings") != "");
+        }
+
+        [Theory]
+        [InlineData("999998")]
+        [InlineData("")]
+        public void AServerThatIsDownIsTriedThreeTimesAndNoSiteIsCreated(string siteID)
+        {
+            Query("DELETE FROM WPT_SiteSettings" + (siteID != "" ? "; INSERT INTO WPT_SiteSettings (SiteID) VALUES (" + siteID + ")" : ""));
+
+            string[] log = Upload("http://127.0.0.1:9/UploadService.asmx");
+
+            string[] failures = { "Exeption Occured in Ist Attempt.", "Exeption Occured in 2nd Attempt.", "Error in Connecting to Central server Web Service." };
+            Assert.Equal(failures, log.Where(failures.Contains));
+            Assert.Equal(siteID, Query("SELECT SiteID FROM WPT_SiteSettings"));
+            Assert.Equal("", Query("SELECT LastUploadedTime FROM WPT_SiteSettings"));
+        }
+
+        /// <summary>
+        /// The stand-in's lines: "GetSiteID n" and "UploadDataVersion2 site n: table rows, ...".
+        /// </summary>
+        private static string[] Received()
+        {
+            string file = Path.Combine(Root, "site", "UploadService.txt");
+            return File.Exists(file) ? File.ReadAllLines(file) : new string[0];
+        }
+
+        /// <summary>
+        /// One upload in its own application domain, whose config is this one with the server's
+        /// address changed when one is given. Returns the upload's log messages, without their prefix.
+        /// </summary>
+        private static string[] Upload(string address = null)
+        {
+            XDocument config = XDocument.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
+            if (address != null)
+            {
+                config.Descendants("endpoint").Single(e => (string)e.Attribute("name") == "UploadServiceSoap1").SetAttributeValue("address", address);
+            }
+            string file = Path.GetTempFileName();
+            config.Save(file);
+            AppDomain domain = AppDomain.CreateDomain("upload", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = file });
+            try
+            {
+                return ((UploadRun)domain.CreateInstanceAndUnwrap(typeof(UploadRun).Assembly.FullName, typeof(UploadRun).FullName)).Upload();
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+                File.Delete(file);
+            }
+        }
+
+        public class UploadRun : MarshalByRefObject
+        {
+            public string[] Upload()
+            {
+                MemoryAppender log = new MemoryAppender();
+                BasicConfigurator.Configure(log);
+                new UploaderWSClient("0").ExecuteService();
+                return log.GetEvents().Select(e => e.RenderedMessage.Substring(e.RenderedMessage.IndexOf(":  ") + 3)).ToArray();
+            }
+        }
+
+        private static string Query(string sql)
+        {
+            ConnectionStringSettings settings = ConfigurationManager.ConnectionStrings["WPT"];
+            using (DbConnection connection = DbProviderFactories.GetFactory(settings.ProviderName).CreateConnection())
+            {
+                connection.ConnectionString = settings.ConnectionString;
+                connection.Open();
+                DbCommand command = connection.CreateCommand();
+                command.CommandText = sql;
+                return Convert.ToString(command.ExecuteScalar());
+            }
+        }
+    }
+}
