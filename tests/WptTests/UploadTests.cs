@@ -55,9 +55,7 @@ namespace WptTests
             int siteID = 999999;
             if (known)
             {
-                UploadServiceSoapClient client = new UploadServiceSoapClient("UploadServiceSoap1");
-                siteID = client.GetSiteID();
-                client.Close();
+                siteID = InDomain(run => run.GetSiteID());
             }
             Query("DELETE FROM WPT_SiteSettings; INSERT INTO WPT_SiteSettings (SiteID) VALUES (" + siteID + ")");
             int handedOut = Received().Count(l => l.StartsWith("GetSiteID "));
@@ -94,10 +92,16 @@ namespace WptTests
         }
 
         /// <summary>
-        /// One upload in its own application domain, whose config is this one with the server's
-        /// address changed when one is given. Returns the upload's log messages, without their prefix.
+        /// One upload in its own application domain (Mono's WCF reads its client endpoints from the
+        /// domain's config only there), whose config is this one with the server's address changed
+        /// when one is given. Returns the upload's log messages, without their prefix.
         /// </summary>
         private static string[] Upload(string address = null)
+        {
+            return InDomain(run => run.Upload(), address);
+        }
+
+        private static T InDomain<T>(Func<UploadRun, T> call, string address = null)
         {
             XDocument config = XDocument.Load(AppDomain.CurrentDomain.SetupInformation.ConfigurationFile);
             if (address != null)
@@ -109,7 +113,7 @@ namespace WptTests
             AppDomain domain = AppDomain.CreateDomain("upload", null, new AppDomainSetup { ApplicationBase = AppDomain.CurrentDomain.BaseDirectory, ConfigurationFile = file });
             try
             {
-                return ((UploadRun)domain.CreateInstanceAndUnwrap(typeof(UploadRun).Assembly.FullName, typeof(UploadRun).FullName)).Upload();
+                return call((UploadRun)domain.CreateInstanceAndUnwrap(typeof(UploadRun).Assembly.FullName, typeof(UploadRun).FullName));
             }
             finally
             {
@@ -120,6 +124,14 @@ namespace WptTests
 
         public class UploadRun : MarshalByRefObject
         {
+            public int GetSiteID()
+            {
+                UploadServiceSoapClient client = new UploadServiceSoapClient("UploadServiceSoap1");
+                int siteID = client.GetSiteID();
+                client.Close();
+                return siteID;
+            }
+
             public string[] Upload()
             {
                 MemoryAppender log = new MemoryAppender();
