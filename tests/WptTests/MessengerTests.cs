@@ -16,18 +16,9 @@ namespace WptTests
     /// </summary>
     public class MessengerTests
     {
-        private static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
-
         public MessengerTests()
         {
-            try
-            {
-                new WebClient().DownloadString("http://127.0.0.1:8080/TxTMessageV2Service.asmx?wsdl");
-            }
-            catch (WebException)
-            {
-                Process.Start(new ProcessStartInfo("bash", "scripts/web.sh start") { WorkingDirectory = Root, UseShellExecute = false }).WaitForExit();
-            }
+            TestSite.EnsureWebHost("TxTMessageV2Service.asmx?wsdl");
         }
 
         [Fact]
@@ -51,8 +42,8 @@ namespace WptTests
                 "email\tops@example.com\tWPT manual override\tNode 1B59, " + node + " is in manual override.",
                 "sms\t15551234567\t\tManual override: " + node,
             }, Messages(place));
-            Assert.Equal("1,1,1,1", Query("SELECT GROUP_CONCAT(NotificationSent ORDER BY ID) FROM WPT_DiagnosticData WHERE NodeID = 7001"));
-            Assert.Equal("True", Query("SELECT DefectiveNotificationSent FROM WPT_Nodes WHERE ID = 7001"));
+            Assert.Equal("1,1,1,1", TestSite.Query("SELECT GROUP_CONCAT(NotificationSent ORDER BY ID) FROM WPT_DiagnosticData WHERE NodeID = 7001"));
+            Assert.Equal("True", TestSite.Query("SELECT DefectiveNotificationSent FROM WPT_Nodes WHERE ID = 7001"));
         }
 
         [Theory]
@@ -84,7 +75,7 @@ namespace WptTests
             Notify("EmailEnabled=" + email, "SMSEnabled=" + sms);
 
             Assert.Equal(expected, string.Join("|", Messages(place).Select(m => m.Split('\t')[0] + " " + m.Split('\t')[1]).OrderBy(m => m)));
-            Assert.Equal("True", Query("SELECT NotificationSent FROM WPT_DiagnosticData WHERE NodeID = 7001"));
+            Assert.Equal("True", TestSite.Query("SELECT NotificationSent FROM WPT_DiagnosticData WHERE NodeID = 7001"));
         }
 
         [Fact]
@@ -98,7 +89,7 @@ namespace WptTests
             Assert.Contains("Failed to send email for node:7001", log);
             Assert.Contains("Failed to send sms for node:7001", log);
             Assert.Contains("Failed to sent notification", log);
-            Assert.Equal("True", Query("SELECT NotificationSent FROM WPT_DiagnosticData WHERE NodeID = 7001"));
+            Assert.Equal("True", TestSite.Query("SELECT NotificationSent FROM WPT_DiagnosticData WHERE NodeID = 7001"));
         }
 
         /// <summary>
@@ -123,7 +114,7 @@ namespace WptTests
             {
                 sql += " INSERT INTO WPT_NotificationContacts (NodeID, Email, Phone, PhonePrefix) VALUES (7001, NULLIF('" + contact[0] + "', ''), NULLIF('" + contact[1] + "', ''), NULLIF('" + contact[2] + "', ''));";
             }
-            Query(sql);
+            TestSite.Query(sql);
             return place;
         }
 
@@ -132,7 +123,7 @@ namespace WptTests
         /// </summary>
         private static string[] Messages(string place)
         {
-            string file = Path.Combine(Root, "site", "messages.log");
+            string file = Path.Combine(TestSite.Root, "site", "messages.log");
             return File.Exists(file)
                 ? File.ReadAllLines(file).Where(l => l.Contains(place)).Select(l => string.Join("\t", l.Split('\t').Skip(2))).ToArray()
                 : new string[0];
@@ -172,19 +163,6 @@ namespace WptTests
                 string output = run.StandardOutput.ReadToEnd();
                 run.WaitForExit();
                 return output;
-            }
-        }
-
-        private static string Query(string sql)
-        {
-            ConnectionStringSettings settings = ConfigurationManager.ConnectionStrings["WPT"];
-            using (DbConnection connection = DbProviderFactories.GetFactory(settings.ProviderName).CreateConnection())
-            {
-                connection.ConnectionString = settings.ConnectionString;
-                connection.Open();
-                DbCommand command = connection.CreateCommand();
-                command.CommandText = sql;
-                return Convert.ToString(command.ExecuteScalar());
             }
         }
     }

@@ -20,31 +20,22 @@ namespace WptTests
     /// </summary>
     public class UploadTests
     {
-        private static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
-
         public UploadTests()
         {
-            try
-            {
-                new WebClient().DownloadString("http://127.0.0.1:8080/UploadService.asmx?wsdl");
-            }
-            catch (WebException)
-            {
-                Process.Start(new ProcessStartInfo("bash", "scripts/web.sh start") { WorkingDirectory = Root, UseShellExecute = false }).WaitForExit();
-            }
+            TestSite.EnsureWebHost("UploadService.asmx?wsdl");
         }
 
         [Fact]
         public void ANewSiteGetsItsNumberFromTheServerUploadsItsTablesAndStoresTheUploadTime()
         {
-            Query("DELETE FROM WPT_SiteSettings");
+            TestSite.Query("DELETE FROM WPT_SiteSettings");
 
             Assert.Contains("Successfully Completed", Upload());
 
-            string siteID = Query("SELECT SiteID FROM WPT_SiteSettings");
+            string siteID = TestSite.Query("SELECT SiteID FROM WPT_SiteSettings");
             Assert.Contains("GetSiteID " + siteID, Received());
-            Assert.Contains(Received(), l => l.StartsWith("UploadDataVersion2 site " + siteID + ": WPT_SiteSettings 1, WPT_Nodes " + Query("SELECT COUNT(*) FROM WPT_Nodes") + ", "));
-            Assert.NotEqual("", Query("SELECT LastUploadedTime FROM WPT_SiteSettings"));
+            Assert.Contains(Received(), l => l.StartsWith("UploadDataVersion2 site " + siteID + ": WPT_SiteSettings 1, WPT_Nodes " + TestSite.Query("SELECT COUNT(*) FROM WPT_Nodes") + ", "));
+            Assert.NotEqual("", TestSite.Query("SELECT LastUploadedTime FROM WPT_SiteSettings"));
         }
 
         [Theory]
@@ -57,14 +48,14 @@ namespace WptTests
             {
                 siteID = InDomain(run => run.GetSiteID());
             }
-            Query("DELETE FROM WPT_SiteSettings; INSERT INTO WPT_SiteSettings (SiteID) VALUES (" + siteID + ")");
+            TestSite.Query("DELETE FROM WPT_SiteSettings; INSERT INTO WPT_SiteSettings (SiteID) VALUES (" + siteID + ")");
             int handedOut = Received().Count(l => l.StartsWith("GetSiteID "));
 
             Assert.Contains(logged, Upload());
 
             Assert.Equal(handedOut, Received().Count(l => l.StartsWith("GetSiteID ")));
-            Assert.Equal(siteID.ToString(), Query("SELECT SiteID FROM WPT_SiteSettings"));
-            Assert.Equal(known, Query("SELECT LastUploadedTime FROM WPT_SiteSettings") != "");
+            Assert.Equal(siteID.ToString(), TestSite.Query("SELECT SiteID FROM WPT_SiteSettings"));
+            Assert.Equal(known, TestSite.Query("SELECT LastUploadedTime FROM WPT_SiteSettings") != "");
         }
 
         [Theory]
@@ -72,14 +63,14 @@ namespace WptTests
         [InlineData("")]
         public void AServerThatIsDownIsTriedThreeTimesAndNoSiteIsCreated(string siteID)
         {
-            Query("DELETE FROM WPT_SiteSettings" + (siteID != "" ? "; INSERT INTO WPT_SiteSettings (SiteID) VALUES (" + siteID + ")" : ""));
+            TestSite.Query("DELETE FROM WPT_SiteSettings" + (siteID != "" ? "; INSERT INTO WPT_SiteSettings (SiteID) VALUES (" + siteID + ")" : ""));
 
             string[] log = Upload("http://127.0.0.1:9/UploadService.asmx");
 
             string[] failures = { "Exeption Occured in Ist Attempt.", "Exeption Occured in 2nd Attempt.", "Error in Connecting to Central server Web Service." };
             Assert.Equal(failures, log.Where(failures.Contains));
-            Assert.Equal(siteID, Query("SELECT SiteID FROM WPT_SiteSettings"));
-            Assert.Equal("", Query("SELECT LastUploadedTime FROM WPT_SiteSettings"));
+            Assert.Equal(siteID, TestSite.Query("SELECT SiteID FROM WPT_SiteSettings"));
+            Assert.Equal("", TestSite.Query("SELECT LastUploadedTime FROM WPT_SiteSettings"));
         }
 
         /// <summary>
@@ -87,7 +78,7 @@ namespace WptTests
         /// </summary>
         private static string[] Received()
         {
-            string file = Path.Combine(Root, "site", "UploadService.txt");
+            string file = Path.Combine(TestSite.Root, "site", "UploadService.txt");
             return File.Exists(file) ? File.ReadAllLines(file) : new string[0];
         }
 
@@ -138,19 +129,6 @@ namespace WptTests
                 BasicConfigurator.Configure(log);
                 new UploaderWSClient("0").ExecuteService();
                 return log.GetEvents().Select(e => e.RenderedMessage.Substring(e.RenderedMessage.IndexOf(":  ") + 3)).ToArray();
-            }
-        }
-
-        private static string Query(string sql)
-        {
-            ConnectionStringSettings settings = ConfigurationManager.ConnectionStrings["WPT"];
-            using (DbConnection connection = DbProviderFactories.GetFactory(settings.ProviderName).CreateConnection())
-            {
-                connection.ConnectionString = settings.ConnectionString;
-                connection.Open();
-                DbCommand command = connection.CreateCommand();
-                command.CommandText = sql;
-                return Convert.ToString(command.ExecuteScalar());
             }
         }
     }

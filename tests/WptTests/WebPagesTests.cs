@@ -26,15 +26,7 @@ namespace WptTests
 
         public WebPagesTests()
         {
-            try
-            {
-                client.GetAsync("Default.aspx").Wait();
-            }
-            catch (AggregateException)
-            {
-                string root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
-                Process.Start(new ProcessStartInfo("bash", "scripts/web.sh start") { WorkingDirectory = root, UseShellExecute = false }).WaitForExit();
-            }
+            TestSite.EnsureWebHost("Default.aspx");
         }
 
         [Theory]
@@ -42,7 +34,7 @@ namespace WptTests
         [InlineData("wrong", null)]
         public async Task LoginGoesOnToTheNodeMonitorOnlyWithTheRightPassword(string password, string redirect)
         {
-            Execute("DELETE FROM WPT_Users WHERE UserName = 'wpt-test'; INSERT INTO WPT_Users (UserName, Password, UserType) VALUES ('wpt-test', 'right', 'Administrator')");
+            TestSite.Query("DELETE FROM WPT_Users WHERE UserName = 'wpt-test'; INSERT INTO WPT_Users (UserName, Password, UserType) VALUES ('wpt-test', 'right', 'Administrator')");
             string page = await client.GetStringAsync("Default.aspx");
             Assert.Equal("WPT Web Application - 1.0.0.0", Title(page));
 
@@ -62,7 +54,7 @@ namespace WptTests
         [Fact]
         public async Task ExportAnswersTheRawRowsBetweenTheDatesAndTimesAsTabSeparatedDownload()
         {
-            Execute("DELETE FROM WPT_FwdChannelRawData WHERE CreatedTime < '2002-01-01';"
+            TestSite.Query("DELETE FROM WPT_FwdChannelRawData WHERE CreatedTime < '2002-01-01';"
                 + " INSERT INTO WPT_FwdChannelRawData (RawData, StatusID, CreatedTime) VALUES ('inside', 2110, '2001-01-02 10:30:00'), ('after', 2110, '2001-01-02 11:30:00')");
             string page = await client.GetStringAsync("admin.aspx");
             Assert.Equal("WPT Web Application - 1.0.0.0 Rev 01 - Administration", Title(page));
@@ -92,7 +84,7 @@ namespace WptTests
         public async Task ADatabaseFailureShowsTheErrorMessage()
         {
             string page = await client.GetStringAsync("admin.aspx");
-            Execute("RENAME TABLE WPT_FwdChannelRawData TO WPT_FwdChannelRawData_Away");
+            TestSite.Query("RENAME TABLE WPT_FwdChannelRawData TO WPT_FwdChannelRawData_Away");
             try
             {
                 string answer = await (await Post("admin.aspx", page, Dates("1/2/2001"))).Content.ReadAsStringAsync();
@@ -101,7 +93,7 @@ namespace WptTests
             }
             finally
             {
-                Execute("RENAME TABLE WPT_FwdChannelRawData_Away TO WPT_FwdChannelRawData");
+                TestSite.Query("RENAME TABLE WPT_FwdChannelRawData_Away TO WPT_FwdChannelRawData");
             }
         }
 
@@ -127,19 +119,6 @@ namespace WptTests
         private static string Title(string html)
         {
             return Regex.Match(html, @"<title>\s*(.*?)\s*</title>", RegexOptions.Singleline).Groups[1].Value;
-        }
-
-        private static void Execute(string sql)
-        {
-            ConnectionStringSettings settings = ConfigurationManager.ConnectionStrings["WPT"];
-            using (DbConnection connection = DbProviderFactories.GetFactory(settings.ProviderName).CreateConnection())
-            {
-                connection.ConnectionString = settings.ConnectionString;
-                connection.Open();
-                DbCommand command = connection.CreateCommand();
-                command.CommandText = sql;
-                command.ExecuteNonQuery();
-            }
         }
     }
 }
