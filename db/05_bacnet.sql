@@ -23,6 +23,7 @@ INSERT IGNORE INTO WPT_sysConfig (ConfigName, ConfigValue) VALUES ('BACnetRestar
 
 -- SQL Server's catalog view sys.tables and its function OBJECT_ID, for the server's check whether
 -- the lighting table Adura_Lighting is present: a table's object id here is its name.
+CREATE DATABASE IF NOT EXISTS sys;
 CREATE OR REPLACE SQL SECURITY INVOKER VIEW sys.tables AS
     SELECT TABLE_NAME AS name, TABLE_NAME AS object_id
       FROM information_schema.TABLES
