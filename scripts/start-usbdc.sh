@@ -1,8 +1,8 @@
 #!/usr/bin/env bash
 # Starts the USB data collector service (part 005) as Mono runs a service, on a virtual display.
-# Without a licence key it logs the refusal and shows the "License Error" box; this script saves a
-# screenshot of the box (usbdc-licence-error.png), answers OK, and ends the service process, since
-# Mono's ServiceBase.Stop() before the service runs only calls OnStop().
+# Without a licence key it logs the refusal and shows the "License Error" box; this script prints
+# the box's title, answers OK, and ends the service process, since Mono's ServiceBase.Stop() before
+# the service runs only calls OnStop().
 set -euo pipefail
 cd "$(dirname "$0")/.."
 dotnet build 005_WPTUSBDCService/WPTUSBDCService.csproj -nologo -v q >/dev/null
@@ -16,7 +16,6 @@ xvfb-run -a bash -c '
     sleep 0.5
   done
   [ -n "$box" ] && echo "License Error box shown: $(xdotool getwindowname $box)"
-  command -v import >/dev/null && import -window root usbdc-licence-error.png || true
   xdotool key --window "$box" Return || true
   sleep 2
   kill "$(cat usbdc.lock)" 2>/dev/null || true

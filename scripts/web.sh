@@ -30,7 +30,8 @@ start() {
   for project in 001_ASP/WPTAdmin.csproj 002_part/WPTLogin.csproj $(for s in $services; do echo $s/*.csproj; done); do
     dotnet build "$project" -nologo -v q >/dev/null
   done
-  rm -rf "$site"
+  # What the web-service stand-ins record (UploadService.txt, messages.log) outlives a restart.
+  [ -d "$site" ] && find "$site" -mindepth 1 -maxdepth 1 ! -name UploadService.txt ! -name messages.log -exec rm -rf {} +
   mkdir -p "$site/bin" "$site/nginx-temp"
   cp 001_ASP/admin.aspx 001_ASP/WPT_DisplayMessage.ascx 001_ASP/Global.asax 001_ASP/Web.config 002_part/Default.aspx "$site/"
   cp 001_ASP/bin/Debug/*.dll "$site/bin/"

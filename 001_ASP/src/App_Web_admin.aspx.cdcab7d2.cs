@@ -247,7 +247,9 @@ namespace ASP {
             }
             CurrContext.Response.ContentType = "text/csv";
             CurrContext.Response.AppendHeader("Content-Disposition", "attachment; filename=WPT_Raw_Network_Data.xls");
-            CurrContext.Response.End();
+            CurrContext.Response.Flush();
+            CurrContext.Response.SuppressContent = true;
+            CurrContext.ApplicationInstance.CompleteRequest();
         }
         
         #line default

@@ -126,6 +126,36 @@ namespace WptTests
             Assert.Equal(command == null ? new string[0] : new[] { command }, WriteSetpoint(device, instance, value, temperatureUnitF, pending, nodeKnown));
         }
 
+        /// <summary>
+        /// The lighting system's table, made here and dropped after: with it the start builds one
+        /// device per lighting row, numbered its ID plus 2200000, and the poll publishes changed rows.
+        /// </summary>
+        [Fact]
+        public void StartBuildsALightingDevicePerRowAndPollPublishesItsChanges()
+        {
+            Execute(@"CREATE TABLE Adura_Lighting (ID INT PRIMARY KEY, SensorName VARCHAR(64), Status INT, KW FLOAT, mAmps FLOAT, RelayState FLOAT, BACnetStatus INT);
+                INSERT INTO Adura_Lighting VALUES (5, 'Hall.LC1R.1', 1, 1.5, 200, 1, 2530), (6, 'Lobby.LC2R.2', 2, 2, 300, 0, 2530)");
+            try
+            {
+                Restart();
+                Assert.Equal("Hall.LC1R.1", Read(2200005, BACnetObjectType.OBJECT_TYPE_DEVICE, 2200005, BACnetPropertyIdentifier.PROP_OBJECT_NAME));
+                Assert.Equal("1.5", Read(2200005, BACnetObjectType.OBJECT_TYPE_ANALOG_INPUT, 1, BACnetPropertyIdentifier.PROP_PRESENT_VALUE));
+                Assert.Equal("300", Read(2200006, BACnetObjectType.OBJECT_TYPE_ANALOG_INPUT, 2, BACnetPropertyIdentifier.PROP_PRESENT_VALUE));
+                Assert.Equal("2", Read(2200006, BACnetObjectType.OBJECT_TYPE_ANALOG_INPUT, 4, BACnetPropertyIdentifier.PROP_PRESENT_VALUE));
+
+                Execute("UPDATE Adura_Lighting SET KW = 2.5, BACnetStatus = 2520 WHERE ID = 5");
+                Poll();
+
+                Assert.Equal("2.5", Read(2200005, BACnetObjectType.OBJECT_TYPE_ANALOG_INPUT, 1, BACnetPropertyIdentifier.PROP_PRESENT_VALUE));
+                Assert.Equal(new[] { "2530" }, Query("SELECT BACnetStatus FROM Adura_Lighting WHERE ID = 5"));
+            }
+            finally
+            {
+                Execute("DROP TABLE Adura_Lighting");
+                Restart();
+            }
+        }
+
         [Fact]
         public void StartStaysIdleWhileTheVirtualNetworkNumberIsOutOfRange()
         {
@@ -189,6 +219,21 @@ namespace WptTests
                 SetTemperatureUnit(1);
             }
             return Query("SELECT CONCAT(SetpointTemperature, ' ', IFNULL(DeadbandSpan, '-'), ' ', OccState) FROM WPT_NodeCurrentSetPoint WHERE StatusID = 1200 AND CreatedBy = 'WPT BACnet' AND NodeID = " + device);
+        }
+
+        /// <summary>
+        /// A new start of the server, as a new process gives: the driver is stopped and made anew,
+        /// so that it reads its config, and looks for the lighting table, again.
+        /// </summary>
+        private static void Restart()
+        {
+            if (started)
+            {
+                BACnetDriver.Instance.Stop();
+                started = false;
+            }
+            typeof(BACnetDriver).GetNestedType("BACnetDriverCreator", BindingFlags.NonPublic).GetField("_instance", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, null);
+            Start();
         }
 
         private static void Poll()
