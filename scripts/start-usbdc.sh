@@ -16,7 +16,7 @@ xvfb-run -a bash -c '
     sleep 0.5
   done
   [ -n "$box" ] && echo "License Error box shown: $(xdotool getwindowname $box)"
-  xdotool key --window "$box" Return || true
+  xdotool key --window "$box" Return 2>/dev/null || true
   sleep 2
   kill "$(cat usbdc.lock)" 2>/dev/null || true
   wait

@@ -22,8 +22,9 @@ namespace WptTests
         private static bool started;
 
         /// <summary>
-        /// The test nodes with a new reading each (8002, 8006 and 8007 deadband with heat below 70 and
-        /// cool above 74; 8005 unoccupied), then the driver's start from WAITFORDB to DONE.
+        /// The test nodes with a new, analyzed reading each (8002, 8006 and 8007 deadband with heat
+        /// below 70 and cool above 74; 8005 unoccupied), then the driver's start from WAITFORDB to
+        /// DONE.
         /// </summary>
         private static void Start()
         {
@@ -38,8 +39,8 @@ namespace WptTests
                     (8001, 'Node 8001', 98, 0, 40, 8001), (8002, 'Node 8002', 98, 1, 40, 8002), (8003, 'Node 8003', 98, 0, 40, 8003),
                     (8004, 'Node 8004', 98, 0, 40, 8004), (8005, 'Node 8005', 98, 0, 40, 8005), (8006, 'Node 8006', 98, 1, 40, 8006),
                     (8007, 'Node 8007', 98, 1, 40, 8007), (8008, 'Node 8008', 98, 0, 40, 8008);
-                INSERT INTO WPT_FwdChannelData (NetworkID, OrginatorId, AmbientTemp, SetTemp, Pressure, BatteryStatus, ManualSetPointFlag, OverrideFlag, DeadbandSpan, OccState)
-                    SELECT 98, ID, 70.5, 72, 8, 90, 0, 0, IF(IsDeadband, 4, 0), IF(ID = 8005, 2, 1) FROM WPT_Nodes WHERE ID BETWEEN 8001 AND 8008");
+                INSERT INTO WPT_FwdChannelData (NetworkID, OrginatorId, AmbientTemp, SetTemp, Pressure, BatteryStatus, ManualSetPointFlag, OverrideFlag, DeadbandSpan, OccState, ProcessStatusID)
+                    SELECT 98, ID, 70.5, 72, 8, 90, 0, 0, IF(IsDeadband, 4, 0), IF(ID = 8005, 2, 1), 2400 FROM WPT_Nodes WHERE ID BETWEEN 8001 AND 8008");
             Program.StartDriver(new ManualResetEvent(false));
             started = true;
         }
@@ -63,7 +64,7 @@ namespace WptTests
         public void PollPublishesNewReadings()
         {
             Start();
-            Execute("INSERT INTO WPT_FwdChannelData (NetworkID, OrginatorId, AmbientTemp, SetTemp, Pressure, BatteryStatus, ManualSetPointFlag, OverrideFlag, DeadbandSpan, OccState) VALUES (98, 8003, 75.5, 73, 9, 80, 0, 1, 2, 1)");
+            Execute("INSERT INTO WPT_FwdChannelData (NetworkID, OrginatorId, AmbientTemp, SetTemp, Pressure, BatteryStatus, ManualSetPointFlag, OverrideFlag, DeadbandSpan, OccState, ProcessStatusID) VALUES (98, 8003, 75.5, 73, 9, 80, 0, 1, 2, 1, 2400)");
 
             Poll();
 
@@ -78,7 +79,7 @@ namespace WptTests
             Start();
             // Node 8003 becomes a deadband node: its device has no cool-above object (AO3) yet.
             Execute(@"UPDATE WPT_Nodes SET IsDeadband = 1 WHERE ID = 8003;
-                INSERT INTO WPT_FwdChannelData (NetworkID, OrginatorId, AmbientTemp, SetTemp, Pressure, BatteryStatus, ManualSetPointFlag, OverrideFlag, DeadbandSpan, OccState) VALUES (98, 8003, 71, 72, 9, 80, 0, 0, 4, 1)");
+                INSERT INTO WPT_FwdChannelData (NetworkID, OrginatorId, AmbientTemp, SetTemp, Pressure, BatteryStatus, ManualSetPointFlag, OverrideFlag, DeadbandSpan, OccState, ProcessStatusID) VALUES (98, 8003, 71, 72, 9, 80, 0, 0, 4, 1, 2400)");
 
             Poll();
             Assert.Equal(new[] { "1" }, Query("SELECT ConfigValue FROM WPT_sysConfig WHERE ConfigName = 'BACnetRestartFlag'"));
