@@ -7,7 +7,7 @@ set -euo pipefail
 cd "$(dirname "$0")/.."
 root=$PWD
 site=$root/site
-# The pid files live outside site/, which start makes anew.
+# The pid files live outside site/, which start empties.
 pids=/tmp/wpt-web
 
 stop() {
