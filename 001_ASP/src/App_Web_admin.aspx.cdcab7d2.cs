@@ -148,7 +148,7 @@ namespace ASP {
                 }
                 else if (DateTime.Now.Hour < 12)
                 {
-                    StartTime_DropDownList.SelectedValue = (DateTime.Now.Hour - 12) + ":00 " + (DateTime.Now.ToString()).Split(' ')[2];
+                    StartTime_DropDownList.SelectedValue = DateTime.Now.Hour + ":00 " + (DateTime.Now.ToString()).Split(' ')[2];
                     EndTime_DropDownList.SelectedValue = (DateTime.Now.Hour + 1) + ":00 " + (DateTime.Now.ToString()).Split(' ')[2];
                     if (DateTime.Now.Hour == 11 && (DateTime.Now.ToString()).Split(' ')[2] == "AM")
                     {
