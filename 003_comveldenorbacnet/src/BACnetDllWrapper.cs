@@ -206,6 +206,7 @@ namespace com.veldenor.bacnet
 		BACnetRelationalSpecifierNotEqual,
 		BACnetRelationalSpecifierLessThan,
 		BACnetRelationalSpecifierGreaterThan,
+		BACnetRelationalSpecifierLessThanOrEqual,
 		BACnetRelationalSpecifierGreaterThanOrEqual
 	}
 	
