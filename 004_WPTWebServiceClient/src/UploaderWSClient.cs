@@ -62,6 +62,7 @@ namespace WPT_WebServiceClient
             objCommon.DebugLog("Created Web Service Instance");
 
             bool boolSuccessfulUpload = false;
+            bool boolInputReady = false;
 
             // first attempt using web service
             try
@@ -96,7 +97,7 @@ namespace WPT_WebServiceClient
                 }
                 objUploadInputClass.SiteID = siteID;
                 // Each table named below must exist in the DataSet. A missing one throws here,
-                // before the first upload, and the retries then send an incomplete input.
+                // before the first upload, and no retry is then made.
                 ds = objDBComponent.GetDataForServerUpload();
                 objCommon.DebugLog("Got the data from database");
                 objCommon.DebugLog("Tables Count:" + ds.Tables.Count.ToString());
@@ -128,6 +129,7 @@ namespace WPT_WebServiceClient
 
                 objCommon.DebugLog("WPT_FCDNetworkStatus Rows Count:" + ds.Tables["WPT_FCDNetworkStatus"].Rows.Count.ToString());
                 objUploadInputClass.WPT_FCDNetworkStatus = ds.Tables["WPT_FCDNetworkStatus"];
+                boolInputReady = true;
 
 
                 UploadData(objWSClient, objUploadInputClass, ds);
@@ -152,7 +154,7 @@ namespace WPT_WebServiceClient
             {
                 // Retries reuse the input and DataSet built in the first attempt. Site lookup and
                 // the database read are not repeated.
-                if (!boolSuccessfulUpload)
+                if (!boolSuccessfulUpload && boolInputReady)
                 {
                     objCommon.DebugLog("2nd Attempt");
                     boolSuccessfulUpload = false;
@@ -175,7 +177,11 @@ namespace WPT_WebServiceClient
 
             try
             { 
-                if (!boolSuccessfulUpload)
+                if (!boolSuccessfulUpload && !boolInputReady)
+                {
+                    DeleteSite();
+                }
+                else if (!boolSuccessfulUpload)
                 {
                     objCommon.DebugLog("3rd Attempt");
                     boolSuccessfulUpload = false;

@@ -59,16 +59,17 @@ namespace WptTests
         }
 
         [Theory]
-        [InlineData("999998")]
-        [InlineData("")]
-        public void AServerThatIsDownIsTriedThreeTimesAndNoSiteIsCreated(string siteID)
+        [InlineData("999998", 3)]
+        // Without a stored site the site lookup fails, and no upload is sent without its site.
+        [InlineData("", 1)]
+        public void AServerThatIsDownIsTriedThreeTimesAndNoSiteIsCreated(string siteID, int attempts)
         {
             TestSite.Query("DELETE FROM WPT_SiteSettings" + (siteID != "" ? "; INSERT INTO WPT_SiteSettings (SiteID) VALUES (" + siteID + ")" : ""));
 
             string[] log = Upload("http://127.0.0.1:9/UploadService.asmx");
 
             string[] failures = { "Exeption Occured in Ist Attempt.", "Exeption Occured in 2nd Attempt.", "Error in Connecting to Central server Web Service." };
-            Assert.Equal(failures, log.Where(failures.Contains));
+            Assert.Equal(failures.Take(attempts), log.Where(failures.Contains));
             Assert.Equal(siteID, TestSite.Query("SELECT SiteID FROM WPT_SiteSettings"));
             Assert.Equal("", TestSite.Query("SELECT LastUploadedTime FROM WPT_SiteSettings"));
         }
