@@ -172,9 +172,9 @@ namespace WPT_DiagnosticComponent
             // the single set temperature. Example: SetTemp 70, AmbHighLimit 3, AmbLowLimit 4 gives
             // an allowed range of 66 to 73, checked exclusively, so 73 itself is normal.
             int intOccupiedAmbHighLimit = (isDeadband == true ? (intCoolAbove + intAmbHighLimit) : (intSetTemp + intAmbHighLimit));
-            // In deadband mode the low limit subtracts AmbHighLimit, so AmbLowLimit only takes
-            // effect when deadband is off.
-            int intOccupiedAmbLowLimit = (isDeadband == true ? (intHeatBelow - intAmbHighLimit) : (intSetTemp - intAmbLowLimit));
+            // In deadband mode the low limit subtracts AmbLowLimit from HeatBelow; otherwise it
+            // subtracts it from SetTemp.
+            int intOccupiedAmbLowLimit = (isDeadband == true ? (intHeatBelow - intAmbLowLimit) : (intSetTemp - intAmbLowLimit));
 
             // The non-short-circuit | evaluates both comparisons; with bool operands the result
             // matches ||.

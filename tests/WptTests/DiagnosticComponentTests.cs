@@ -134,9 +134,11 @@ namespace WptTests
         [InlineData(false, 70, 0, 73.0, 50, false, false, "")]
         [InlineData(false, 70, 0, 73.5, 50, false, false, "2")]
         [InlineData(false, 70, 0, 65.5, 50, false, false, "2")]
-        // Deadband 70 to 74 (set point 72, span 4): both edges widen by the high limit 3.
+        // Deadband 70 to 74 (set point 72, span 4): the high edge widens by the high limit 3, the
+        // low edge by the low limit 4.
         [InlineData(true, 72, 4, 77.0, 50, false, false, "")]
-        [InlineData(true, 72, 4, 66.5, 50, false, false, "2")]
+        [InlineData(true, 72, 4, 66.0, 50, false, false, "")]
+        [InlineData(true, 72, 4, 65.5, 50, false, false, "2")]
         // A battery at the limit alarms; manual and occupancy overrides alarm as types 8 and 7.
         [InlineData(false, 70, 0, 70.0, 25, true, true, "4,7,8")]
         public void AnalyzeRaisesTheAlarmsOfAReading(bool deadband, int setTemp, int span, double ambient, int battery, bool manual, bool overrideFlag, string expectedAlarms)
