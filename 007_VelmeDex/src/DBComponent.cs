@@ -62,10 +62,9 @@ namespace VelmeDex
         {
             Database dBase = DatabaseFactory.CreateDatabase();
             DbCommand cmd = dBase.GetStoredProcCommand("usp_UpdateBwdChannelAckStatus");
-            // Both IDs are passed as Int16 although the method takes int, so values above 32767
-            // will not fit the parameter type.
-            dBase.AddInParameter(cmd, "@BwdChannelDataID", System.Data.DbType.Int16, BwdChannelDataID);
-            dBase.AddInParameter(cmd, "@RawDataID", System.Data.DbType.Int16, RawDataID);
+            // Both IDs are passed as Int32, matching the int parameters of the method.
+            dBase.AddInParameter(cmd, "@BwdChannelDataID", System.Data.DbType.Int32, BwdChannelDataID);
+            dBase.AddInParameter(cmd, "@RawDataID", System.Data.DbType.Int32, RawDataID);
             return executeNonQuery(dBase, cmd);
         }
 
@@ -76,9 +75,9 @@ namespace VelmeDex
         {
             Database dBase = DatabaseFactory.CreateDatabase();
             DbCommand cmd = dBase.GetStoredProcCommand("[usp_InsertFwdChannelData]");
-            // RawDataID and the other int fields are sent as Int16, while the node ID goes as
+            // The other int fields are sent as Int16, while RawDataID and the node ID go as
             // Int32; the same 32767 limit applies to each Int16 value.
-            dBase.AddInParameter(cmd, "@RawDataID", DbType.Int16, objFwdChannelData.RawDataID);
+            dBase.AddInParameter(cmd, "@RawDataID", DbType.Int32, objFwdChannelData.RawDataID);
             dBase.AddInParameter(cmd, "@NetworkId", DbType.Int16, objFwdChannelData.NetworkID);
             dBase.AddInParameter(cmd, "@HopCount", DbType.Int16, objFwdChannelData.HopCount);
             dBase.AddInParameter(cmd, "@MessageType", DbType.Int16, objFwdChannelData.MsgType);
