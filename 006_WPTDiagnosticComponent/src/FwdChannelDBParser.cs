@@ -100,9 +100,9 @@ namespace WPT_DiagnosticComponent
             // Fixed byte positions in acknowledgement packets: bytes 3 and 4 are the device, 5 the
             // acknowledged record, 6 the repeat flag.
             Int16 AmbientTempOffset = 0;
-            Int16 ReceivedAckFlag = 3;
-            Int16 Hexstr = 5;
-            Int16 RawDataIndex = 6;
+            Int16 DeviceIDIndex = 3;
+            Int16 AckRecordIndex = 5;
+            Int16 RepeatFlagIndex = 6;
             int DeviceID = 0;
             Int16 RepeatFlagInAck = 0;
             objFwdChanneldata = new FwdChannelData();
@@ -129,12 +129,12 @@ namespace WPT_DiagnosticComponent
                 {
                     objFwdChanneldata.AckFlag = true;
                     // Acknowledged record ID comes from one byte, so it is limited to 0 to 255.
-                    int RawDataID = ParseInt16(objCommon.HextoDecimal(strRawDataSplit[Hexstr]));
-                    DeviceID = objCommon.HextoDecimal(strRawDataSplit[ReceivedAckFlag].ToString() + strRawDataSplit[ReceivedAckFlag + 1].ToString());
-                    RepeatFlagInAck = ParseInt16(objCommon.HextoDecimal(strRawDataSplit[RawDataIndex]));
+                    int BwdChannelDataID = ParseInt16(objCommon.HextoDecimal(strRawDataSplit[AckRecordIndex]));
+                    DeviceID = objCommon.HextoDecimal(strRawDataSplit[DeviceIDIndex].ToString() + strRawDataSplit[DeviceIDIndex + 1].ToString());
+                    RepeatFlagInAck = ParseInt16(objCommon.HextoDecimal(strRawDataSplit[RepeatFlagIndex]));
 
                     //Update the record with acknowledged
-                    objDBComponent.UpdateBwdChannelData(RawDataID, int.Parse(drFwdChannelData["ID"].ToString()), DeviceID, RepeatFlagInAck);
+                    objDBComponent.UpdateBwdChannelData(BwdChannelDataID, int.Parse(drFwdChannelData["ID"].ToString()), DeviceID, RepeatFlagInAck);
                     // Acknowledgements return true with AckFlag set, so DoWork inserts no reading
                     // for them.
                     return true;
