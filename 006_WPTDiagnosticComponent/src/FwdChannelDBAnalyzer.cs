@@ -108,13 +108,13 @@ namespace WPT_DiagnosticComponent
 
             // DefaultView is shared by every call, so each row replaces the filter left by the
             // previous row rather than narrowing it.
-            DataView excelRowfilteredView = dtNodeCurrentSetPoint.DefaultView;
-            excelRowfilteredView.RowFilter = string.Format("NetworkID={0} AND NodeID={1}",intNetworkId,intNodeId);
+            DataView nodeSetPointView = dtNodeCurrentSetPoint.DefaultView;
+            nodeSetPointView.RowFilter = string.Format("NetworkID={0} AND NodeID={1}",intNetworkId,intNodeId);
 
             int intSetPointTemp = 0;
             bool SetPointExist = false;
-            objCommon.DebugLog("Current Node Set Point Count : " + excelRowfilteredView.Count.ToString());
-            if (excelRowfilteredView.Count == 0)
+            objCommon.DebugLog("Current Node Set Point Count : " + nodeSetPointView.Count.ToString());
+            if (nodeSetPointView.Count == 0)
             {
                 SetPointExist = false;
             }
@@ -122,19 +122,19 @@ namespace WPT_DiagnosticComponent
             {
                  // Only the first matching set point row is read; the value is logged but the
                  // alarm checks below do not use it.
-                 intSetPointTemp = parseInt(excelRowfilteredView[0]["SetPointTemperature"].ToString());
+                 intSetPointTemp = parseInt(nodeSetPointView[0]["SetPointTemperature"].ToString());
                  SetPointExist = true;
             }
            
             objCommon.DebugLog("Baselined Set Point Temp : " + intSetPointTemp.ToString());
 
-            DataView excelRowSiteConfigurationSettings = dtNetworkSettings.DefaultView;
-            excelRowSiteConfigurationSettings.RowFilter = string.Format("NetworkID={0}", intNetworkId);
+            DataView networkSettingsView = dtNetworkSettings.DefaultView;
+            networkSettingsView.RowFilter = string.Format("NetworkID={0}", intNetworkId);
             // Indexing [0] throws IndexOutOfRangeException when no network settings row matches
             // this NetworkID; the exception aborts the whole batch in ExecuteTask.
-            int intAmbLowLimit = parseInt(excelRowSiteConfigurationSettings[0]["AmbLowLimit"].ToString());
-            int intAmbHighLimit = parseInt(excelRowSiteConfigurationSettings[0]["AmbHighLimit"].ToString());
-            int intBatteryAlarmLimit = parseInt(excelRowSiteConfigurationSettings[0]["BatteryAlarmLimit"].ToString());
+            int intAmbLowLimit = parseInt(networkSettingsView[0]["AmbLowLimit"].ToString());
+            int intAmbHighLimit = parseInt(networkSettingsView[0]["AmbHighLimit"].ToString());
+            int intBatteryAlarmLimit = parseInt(networkSettingsView[0]["BatteryAlarmLimit"].ToString());
 
             objCommon.DebugLog("Baselined Set Point Temp : " + intSetPointTemp.ToString());
 
