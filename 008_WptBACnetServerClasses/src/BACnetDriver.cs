@@ -1971,7 +1971,7 @@ namespace WptBACnetServerClasses
                                 // objects' relinquish defaults. There is no network write here,
                                 // because the driver has not started yet. Only the "other"
                                 // setpoint also goes through AddSetpoint, into propertyValues.
-                                setpointTemp = (float)Math.Round((double)((setpointTemp - 32.0) / 1.8));
+                                setpointTemp = (float)Math.Round((setpointTemp - 32.0) / 1.8);
                             }
                             analogOutput.GetPresentValue().SetRelinquishDefault(setpointTemp);
 
@@ -1979,7 +1979,7 @@ namespace WptBACnetServerClasses
 
                             if (m_intTempUnitF == 0)
                             {
-                                other_SetpointTemp = (float)Math.Round((double)((other_SetpointTemp - 32.0) / 1.8));
+                                other_SetpointTemp = (float)Math.Round((other_SetpointTemp - 32.0) / 1.8);
                             }
                             // The current setpoint and the other setpoint both go into relinquish
                             // defaults.
@@ -1991,7 +1991,7 @@ namespace WptBACnetServerClasses
                             CBACnetObjectAnalogOutput analogOutput = new CBACnetObjectAnalogOutput(objects.GetObject(BACnetObjectType.OBJECT_TYPE_ANALOG_OUTPUT, 2));
                             if (m_intTempUnitF == 0)
                             {
-                                setpointTemp = (float)Math.Round((double)((setpointTemp - 32.0) / 1.8));
+                                setpointTemp = (float)Math.Round((setpointTemp - 32.0) / 1.8);
                             }
                             analogOutput.GetPresentValue().SetRelinquishDefault(setpointTemp);
 
@@ -1999,7 +1999,7 @@ namespace WptBACnetServerClasses
 
                             if (m_intTempUnitF == 0)
                             {
-                                other_SetpointTemp = (float)Math.Round((double)((other_SetpointTemp - 32.0) / 1.8));
+                                other_SetpointTemp = (float)Math.Round((other_SetpointTemp - 32.0) / 1.8);
                             }
                             // The same applies for the swapped pair.
                             analogOutput2.GetPresentValue().SetRelinquishDefault(other_SetpointTemp);
@@ -2011,7 +2011,7 @@ namespace WptBACnetServerClasses
                         CBACnetObjectAnalogOutput analogOutput = new CBACnetObjectAnalogOutput(objects.GetObject(BACnetObjectType.OBJECT_TYPE_ANALOG_OUTPUT, 1));
                         if (m_intTempUnitF == 0)
                         {
-                            setpointTemp = (float)Math.Round((double)((setpointTemp - 32.0) / 1.8));
+                            setpointTemp = (float)Math.Round((setpointTemp - 32.0) / 1.8);
                         }
                         // Occupancy is unsupported here, so only AO1 is written.
                         analogOutput.GetPresentValue().SetRelinquishDefault(setpointTemp);
@@ -2038,14 +2038,14 @@ namespace WptBACnetServerClasses
                             if (m_intTempUnitF == 0)
                             {
                                 // Rounded to whole degrees in Celsius.
-                                setpointTemp_CoolAbove = (int)Math.Round((double)((setpointTemp_CoolAbove - 32.0) / 1.8));
+                                setpointTemp_CoolAbove = (int)Math.Round((setpointTemp_CoolAbove - 32.0) / 1.8);
                             }
                             analogOutput.GetPresentValue().SetRelinquishDefault(setpointTemp_CoolAbove);
 
                             CBACnetObjectAnalogOutput analogOutput2 = new CBACnetObjectAnalogOutput(objects.GetObject(BACnetObjectType.OBJECT_TYPE_ANALOG_OUTPUT, 4));
                             if (m_intTempUnitF == 0)
                             {
-                                setpointTemp_HeatBelow = (int)Math.Round((double)((setpointTemp_HeatBelow - 32.0) / 1.8));
+                                setpointTemp_HeatBelow = (int)Math.Round((setpointTemp_HeatBelow - 32.0) / 1.8);
                             }
                             analogOutput2.GetPresentValue().SetRelinquishDefault(setpointTemp_HeatBelow);
 
@@ -2053,7 +2053,7 @@ namespace WptBACnetServerClasses
                             CBACnetObjectAnalogOutput analogOutput3 = new CBACnetObjectAnalogOutput(objects.GetObject(BACnetObjectType.OBJECT_TYPE_ANALOG_OUTPUT, 5));
                             if (m_intTempUnitF == 0)
                             {
-                                other_SetpointTemp_CoolAbove = (int)Math.Round((double)((other_SetpointTemp_CoolAbove - 32.0) / 1.8));
+                                other_SetpointTemp_CoolAbove = (int)Math.Round((other_SetpointTemp_CoolAbove - 32.0) / 1.8);
                             }
                             analogOutput3.GetPresentValue().SetRelinquishDefault(other_SetpointTemp_CoolAbove);
                             AddSetpoint(propertyValues, deviceID, BACnetObjectType.OBJECT_TYPE_ANALOG_OUTPUT, 5, other_SetpointTemp_CoolAbove);
@@ -2062,7 +2062,7 @@ namespace WptBACnetServerClasses
                             CBACnetObjectAnalogOutput analogOutput4 = new CBACnetObjectAnalogOutput(objects.GetObject(BACnetObjectType.OBJECT_TYPE_ANALOG_OUTPUT, 6));
                             if (m_intTempUnitF == 0)
                             {
-                                other_SetpointTemp_HeatBelow = (int)Math.Round((double)((other_SetpointTemp_HeatBelow - 32.0) / 1.8));
+                                other_SetpointTemp_HeatBelow = (int)Math.Round((other_SetpointTemp_HeatBelow - 32.0) / 1.8);
                             }
                             analogOutput4.GetPresentValue().SetRelinquishDefault(other_SetpointTemp_HeatBelow);
                             AddSetpoint(propertyValues, deviceID, BACnetObjectType.OBJECT_TYPE_ANALOG_OUTPUT, 6, other_SetpointTemp_HeatBelow);
@@ -2074,14 +2074,14 @@ namespace WptBACnetServerClasses
                             if (m_intTempUnitF == 0)
                             {
                                 // Rounded to whole degrees in Celsius.
-                                setpointTemp_CoolAbove = (int)Math.Round((double)((setpointTemp_CoolAbove - 32.0) / 1.8));
+                                setpointTemp_CoolAbove = (int)Math.Round((setpointTemp_CoolAbove - 32.0) / 1.8);
                             }
                             analogOutput.GetPresentValue().SetRelinquishDefault(setpointTemp_CoolAbove);
 
                             CBACnetObjectAnalogOutput analogOutput2 = new CBACnetObjectAnalogOutput(objects.GetObject(BACnetObjectType.OBJECT_TYPE_ANALOG_OUTPUT, 6));
                             if (m_intTempUnitF == 0)
                             {
-                                setpointTemp_HeatBelow = (int)Math.Round((double)((setpointTemp_HeatBelow - 32.0) / 1.8));
+                                setpointTemp_HeatBelow = (int)Math.Round((setpointTemp_HeatBelow - 32.0) / 1.8);
                             }
                             analogOutput2.GetPresentValue().SetRelinquishDefault(setpointTemp_HeatBelow);
 
@@ -2089,7 +2089,7 @@ namespace WptBACnetServerClasses
                             CBACnetObjectAnalogOutput analogOutput3 = new CBACnetObjectAnalogOutput(objects.GetObject(BACnetObjectType.OBJECT_TYPE_ANALOG_OUTPUT, 3));
                             if (m_intTempUnitF == 0)
                             {
-                                other_SetpointTemp_CoolAbove = (int)Math.Round((double)((other_SetpointTemp_CoolAbove - 32.0) / 1.8));
+                                other_SetpointTemp_CoolAbove = (int)Math.Round((other_SetpointTemp_CoolAbove - 32.0) / 1.8);
                             }
                             analogOutput3.GetPresentValue().SetRelinquishDefault(other_SetpointTemp_CoolAbove);
                             AddSetpoint(propertyValues, deviceID, BACnetObjectType.OBJECT_TYPE_ANALOG_OUTPUT, 3, other_SetpointTemp_CoolAbove);
@@ -2098,7 +2098,7 @@ namespace WptBACnetServerClasses
                             CBACnetObjectAnalogOutput analogOutput4 = new CBACnetObjectAnalogOutput(objects.GetObject(BACnetObjectType.OBJECT_TYPE_ANALOG_OUTPUT, 4));
                             if (m_intTempUnitF == 0)
                             {
-                                other_SetpointTemp_HeatBelow = (int)Math.Round((double)((other_SetpointTemp_HeatBelow - 32.0) / 1.8));
+                                other_SetpointTemp_HeatBelow = (int)Math.Round((other_SetpointTemp_HeatBelow - 32.0) / 1.8);
                             }
                             analogOutput4.GetPresentValue().SetRelinquishDefault(other_SetpointTemp_HeatBelow);
                             AddSetpoint(propertyValues, deviceID, BACnetObjectType.OBJECT_TYPE_ANALOG_OUTPUT, 4, other_SetpointTemp_HeatBelow);
@@ -2114,7 +2114,7 @@ namespace WptBACnetServerClasses
                         CBACnetObjectAnalogOutput analogOutput = new CBACnetObjectAnalogOutput(objects.GetObject(BACnetObjectType.OBJECT_TYPE_ANALOG_OUTPUT, 3));
                         if (m_intTempUnitF == 0)
                         {
-                            setpointTemp_CoolAbove = (int)Math.Round((double)((setpointTemp_CoolAbove - 32.0) / 1.8));
+                            setpointTemp_CoolAbove = (int)Math.Round((setpointTemp_CoolAbove - 32.0) / 1.8);
                         }
                         // Without occupancy, the current limits go to AO3/AO4 and the "other"
                         // limits, which equal the current ones, go to AO5/AO6.
@@ -2123,14 +2123,14 @@ namespace WptBACnetServerClasses
                         CBACnetObjectAnalogOutput analogOutput2 = new CBACnetObjectAnalogOutput(objects.GetObject(BACnetObjectType.OBJECT_TYPE_ANALOG_OUTPUT, 4));
                         if (m_intTempUnitF == 0)
                         {
-                            setpointTemp_HeatBelow = (int)Math.Round((double)((setpointTemp_HeatBelow - 32.0) / 1.8));
+                            setpointTemp_HeatBelow = (int)Math.Round((setpointTemp_HeatBelow - 32.0) / 1.8);
                         }
                         analogOutput2.GetPresentValue().SetRelinquishDefault(setpointTemp_HeatBelow);
 
                         CBACnetObjectAnalogOutput analogOutput3 = new CBACnetObjectAnalogOutput(objects.GetObject(BACnetObjectType.OBJECT_TYPE_ANALOG_OUTPUT, 5));
                         if (m_intTempUnitF == 0)
                         {
-                            other_SetpointTemp_CoolAbove = (int)Math.Round((double)((other_SetpointTemp_CoolAbove - 32.0) / 1.8));
+                            other_SetpointTemp_CoolAbove = (int)Math.Round((other_SetpointTemp_CoolAbove - 32.0) / 1.8);
                         }
                         analogOutput3.GetPresentValue().SetRelinquishDefault(other_SetpointTemp_CoolAbove);
                         AddSetpoint(propertyValues, deviceID, BACnetObjectType.OBJECT_TYPE_ANALOG_OUTPUT, 5, other_SetpointTemp_CoolAbove);
@@ -2138,7 +2138,7 @@ namespace WptBACnetServerClasses
                         CBACnetObjectAnalogOutput analogOutput4 = new CBACnetObjectAnalogOutput(objects.GetObject(BACnetObjectType.OBJECT_TYPE_ANALOG_OUTPUT, 6));
                         if (m_intTempUnitF == 0)
                         {
-                            other_SetpointTemp_HeatBelow = (int)Math.Round((double)((other_SetpointTemp_HeatBelow - 32.0) / 1.8));
+                            other_SetpointTemp_HeatBelow = (int)Math.Round((other_SetpointTemp_HeatBelow - 32.0) / 1.8);
                         }
                         analogOutput4.GetPresentValue().SetRelinquishDefault(other_SetpointTemp_HeatBelow);
                         AddSetpoint(propertyValues, deviceID, BACnetObjectType.OBJECT_TYPE_ANALOG_OUTPUT, 6, other_SetpointTemp_HeatBelow);
@@ -3249,7 +3249,7 @@ namespace WptBACnetServerClasses
                                 // (72 - 32) / 1.8 = 22.2, which rounds to 22°C. Math.Round rounds
                                 // halves to even, so an exact .5 result goes to the even
                                 // neighbour.
-                                setpointTemp = (float)Math.Round((double)((setpointTemp - 32.0) / 1.8));
+                                setpointTemp = (float)Math.Round((setpointTemp - 32.0) / 1.8);
                             }
 
                             AddSetpoint(propertyValues, deviceID, BACnetObjectType.OBJECT_TYPE_ANALOG_OUTPUT, 1, setpointTemp);
@@ -3262,7 +3262,7 @@ namespace WptBACnetServerClasses
                             propValue.GetWriteValue().SetBoolean(manualSetpointFlag);
                             if (m_intTempUnitF == 0)
                             {
-                                setpointTemp = (float)Math.Round((double)((setpointTemp - 32.0) / 1.8));
+                                setpointTemp = (float)Math.Round((setpointTemp - 32.0) / 1.8);
                             }
 
                             AddSetpoint(propertyValues, deviceID, BACnetObjectType.OBJECT_TYPE_ANALOG_OUTPUT, 2, setpointTemp);
@@ -3284,7 +3284,7 @@ namespace WptBACnetServerClasses
                                 // 23.3, which becomes 23°C. Here the conversion overwrites the
                                 // parameter. Only one branch for each occupancy value runs, so no
                                 // value is converted twice.
-                                setpointTemp_CoolAbove = (int)Math.Round((double)((setpointTemp_CoolAbove - 32.0) / 1.8));
+                                setpointTemp_CoolAbove = (int)Math.Round((setpointTemp_CoolAbove - 32.0) / 1.8);
                             }
 
                             AddSetpoint(propertyValues, deviceID, BACnetObjectType.OBJECT_TYPE_ANALOG_OUTPUT, 3, setpointTemp_CoolAbove);
@@ -3293,7 +3293,7 @@ namespace WptBACnetServerClasses
                             propValue.GetWriteValue().SetBoolean(manualSetpointFlag);
                             if (m_intTempUnitF == 0)
                             {
-                                setpointTemp_HeatBelow = (int)Math.Round((double)((setpointTemp_HeatBelow - 32.0) / 1.8));
+                                setpointTemp_HeatBelow = (int)Math.Round((setpointTemp_HeatBelow - 32.0) / 1.8);
                             }
 
                             AddSetpoint(propertyValues, deviceID, BACnetObjectType.OBJECT_TYPE_ANALOG_OUTPUT, 4, setpointTemp_HeatBelow);
@@ -3308,7 +3308,7 @@ namespace WptBACnetServerClasses
                             propValue.GetWriteValue().SetBoolean(manualSetpointFlag);
                             if (m_intTempUnitF == 0)
                             {
-                                setpointTemp_CoolAbove = (int)Math.Round((double)((setpointTemp_CoolAbove - 32.0) / 1.8));
+                                setpointTemp_CoolAbove = (int)Math.Round((setpointTemp_CoolAbove - 32.0) / 1.8);
                             }
 
                             AddSetpoint(propertyValues, deviceID, BACnetObjectType.OBJECT_TYPE_ANALOG_OUTPUT, 5, setpointTemp_CoolAbove);
@@ -3317,7 +3317,7 @@ namespace WptBACnetServerClasses
                             propValue.GetWriteValue().SetBoolean(manualSetpointFlag);
                             if (m_intTempUnitF == 0)
                             {
-                                setpointTemp_HeatBelow = (int)Math.Round((double)((setpointTemp_HeatBelow - 32.0) / 1.8));
+                                setpointTemp_HeatBelow = (int)Math.Round((setpointTemp_HeatBelow - 32.0) / 1.8);
                             }
 
                             AddSetpoint(propertyValues, deviceID, BACnetObjectType.OBJECT_TYPE_ANALOG_OUTPUT, 6, setpointTemp_HeatBelow);
