@@ -465,9 +465,9 @@ namespace WptBACnetServerClasses
 
             try
             {
-                int nId;
+                int nPublishedCount;
                 DatabaseHelper database = new DatabaseHelper();
-                bool bRecordExists = false;
+                bool bRecordMissing = false;
 
                 System.Data.Common.DbDataReader reader = database.GetRecordset("select ConfigValue from WPT_sysConfig where ConfigName = 'BACnetVirtualNID'");
 
@@ -485,33 +485,33 @@ namespace WptBACnetServerClasses
                         }
                         else
                         {
-                            bRecordExists = true;
+                            bRecordMissing = true;
                         }
                     }
                     else
                     {
-                        bRecordExists = true;
+                        bRecordMissing = true;
                     }
                 }
                 else
                 {
-                    bRecordExists = true;
+                    bRecordMissing = true;
                 }
                 reader.Close();
 
                 // Get the virtual ID and update the database if it does not exist
-                if (bRecordExists == true)
+                if (bRecordMissing == true)
                 {
                     string nIdStr = GetLocalIPAddress();
 
                     // If data has already been sent over BACnet keep the current virtual network ID
                     reader = database.GetRecordset("select count(*) from (select ID from WPT_FwdChannelData where StatusID = 2530 UNION select ID from WPT_FCDHistory where StatusID = 2530) a");
                     reader.Read();
-                    nId = Int32.Parse(reader[0].ToString());
+                    nPublishedCount = Int32.Parse(reader[0].ToString());
                     // Once any forward-channel row, current or historic, has StatusID 2530, the
                     // existing network number is kept. This prevents a renumbering after data has
                     // already been published.
-                    if (nId > 0)
+                    if (nPublishedCount > 0)
                     {
                         nIdStr = virtualNetworkNumber.ToString();
                     }
