@@ -597,7 +597,7 @@ namespace VelmeDex
         }
         private string formatEmailContent(string NodeID, string NodeName, string Location, string Value, int intAlarmTypeID,string SetPoint)
         {
-            string esubject = System.Configuration.ConfigurationSettings.AppSettings["SetTempEmailBody"].ToString();
+            string emailBody = System.Configuration.ConfigurationSettings.AppSettings["SetTempEmailBody"].ToString();
             string metric = "Current Set Point";
             // The label is "Current Set Point" only for type 1. Every other type, including
             // TemperatureAlarm (2), gets "Current Zone Temperature".
@@ -607,7 +607,7 @@ namespace VelmeDex
             }
             // The node ID is shown as 4-digit uppercase hex: 255 becomes "00FF". A value above
             // FFFF shows more digits.
-            esubject = string.Format(esubject, string.Format("{0:X4}", Int32.Parse(NodeID)), NodeName, Location, SetPoint + " °F", metric, Value + " °F");
+            emailBody = string.Format(emailBody, string.Format("{0:X4}", Int32.Parse(NodeID)), NodeName, Location, SetPoint + " °F", metric, Value + " °F");
 
             string strTemperatureType = ConfigurationSettings.AppSettings["TemperatureType"].ToString();
 
@@ -621,11 +621,11 @@ namespace VelmeDex
                 int ValueCelsius = (int)Math.Round((Int32.Parse(Value) - 32) / 1.8);
                 string value = ValueCelsius.ToString() + " °C";
 
-                esubject = string.Format(System.Configuration.ConfigurationSettings.AppSettings["SetTempEmailBody"].ToString(), string.Format("{0:X4}", Int32.Parse(NodeID)), NodeName, Location, setPoint, metric, value);
+                emailBody = string.Format(System.Configuration.ConfigurationSettings.AppSettings["SetTempEmailBody"].ToString(), string.Format("{0:X4}", Int32.Parse(NodeID)), NodeName, Location, setPoint, metric, value);
 
             }
 
-            return esubject;
+            return emailBody;
         }
         /// <summary>
         /// This overload serves defective-node alarms. The three-argument signature is what selects
@@ -633,30 +633,30 @@ namespace VelmeDex
         /// </summary>
         private string formatEmailContent(string NodeID, string NodeName, string Location)
         {
-            string esubject = System.Configuration.ConfigurationSettings.AppSettings["DefectiveNodeEmailBody"].ToString();
-            esubject = string.Format(esubject, string.Format("{0:X4}", Int32.Parse(NodeID)), NodeName, Location);
-            return esubject;
+            string emailBody = System.Configuration.ConfigurationSettings.AppSettings["DefectiveNodeEmailBody"].ToString();
+            emailBody = string.Format(emailBody, string.Format("{0:X4}", Int32.Parse(NodeID)), NodeName, Location);
+            return emailBody;
         }
         private string formatBatteryAlarmEmailContent(string NodeID, string NodeName, string Location)
         {
-            string esubject = System.Configuration.ConfigurationSettings.AppSettings["BatteryAlarmBody"].ToString();
-            esubject = string.Format(esubject, string.Format("{0:X4}", Int32.Parse(NodeID)), NodeName, Location);
-            return esubject;
+            string emailBody = System.Configuration.ConfigurationSettings.AppSettings["BatteryAlarmBody"].ToString();
+            emailBody = string.Format(emailBody, string.Format("{0:X4}", Int32.Parse(NodeID)), NodeName, Location);
+            return emailBody;
         }
         private string formatOverrideAlarmContent(string NodeID, string NodeName, string Location, int alarmType)
         {
-            string esubject = "";
+            string emailBody = "";
             if (alarmType == OccOverrideAlarm)
             {
-                esubject = System.Configuration.ConfigurationSettings.AppSettings["OccOverrideBody"].ToString();
-                esubject = string.Format(esubject, string.Format("{0:X4}", Int32.Parse(NodeID)), NodeName, Location);
+                emailBody = System.Configuration.ConfigurationSettings.AppSettings["OccOverrideBody"].ToString();
+                emailBody = string.Format(emailBody, string.Format("{0:X4}", Int32.Parse(NodeID)), NodeName, Location);
             }
             else
             {
-                esubject = System.Configuration.ConfigurationSettings.AppSettings["ManualOverrideBody"].ToString();
-                esubject = string.Format(esubject, string.Format("{0:X4}", Int32.Parse(NodeID)), NodeName, Location);
+                emailBody = System.Configuration.ConfigurationSettings.AppSettings["ManualOverrideBody"].ToString();
+                emailBody = string.Format(emailBody, string.Format("{0:X4}", Int32.Parse(NodeID)), NodeName, Location);
             }
-            return esubject;
+            return emailBody;
         }
         /// <summary>
         /// Joins the non-null emails with the separator and trims separators off the ends. With no
