@@ -502,7 +502,7 @@ namespace VelmeDex
                 // fails. It must match the separator getMailTo uses to join the list.
                 seperators[0] = char.Parse(ConfigurationSettings.AppSettings["EmailIDSeperator"].ToString());
                 string[] strToEmailIds = strMailTo.Split(seperators[0]);
-                Reply response = new Reply();
+                Reply response;
                 Login login = new Login();
                 login.nickname = "<NICKNAME>";
                 login.username = "<USERNAME>";
@@ -545,7 +545,7 @@ namespace VelmeDex
                 char[] seperators = new char[1];
                 seperators[0] = char.Parse(ConfigurationSettings.AppSettings["EmailIDSeperator"].ToString());
                 string[] strToEmailIds = strMailTo.Split(seperators[0]);
-                Reply response = new Reply();
+                Reply response;
                 Login login = new Login();
                 login.nickname = "<NICKNAME>";
                 login.username = "<USERNAME>";
@@ -576,7 +576,7 @@ namespace VelmeDex
         {
             WPT_CommunicationComponent.EMailComponent objEmail = new WPT_CommunicationComponent.EMailComponent();
             WPT_CommunicationComponent.EMailInput emailInput;
-            WPT_CommunicationComponent.CommunicationOutput Output = new WPT_CommunicationComponent.CommunicationOutput();
+            WPT_CommunicationComponent.CommunicationOutput Output;
 
             objEmail.MailServer = ConfigurationSettings.AppSettings["EmailServerName"].ToString();
             objEmail.MailFrom = ConfigurationSettings.AppSettings["MailFrom"].ToString();
