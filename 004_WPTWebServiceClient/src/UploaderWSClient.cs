@@ -57,7 +57,6 @@ namespace WPT_WebServiceClient
             UploadInputClass objUploadInputClass = 
                 new UploadInputClass();
 
-            UploadOutputClass objUploadOutputClass = new UploadOutputClass();
             DataSet ds = new DataSet();
             objCommon.DebugLog("Created Web Service Instance");
 
@@ -210,8 +209,7 @@ namespace WPT_WebServiceClient
 
         private void UploadData(UploadServiceSoapClient objWSClient, UploadInputClass objUploadInputClass, DataSet ds)
         {
-            UploadOutputClass objUploadOutputClass = new UploadOutputClass();
-            objUploadOutputClass = objWSClient.UploadDataVersion2(objUploadInputClass);
+            UploadOutputClass objUploadOutputClass = objWSClient.UploadDataVersion2(objUploadInputClass);
 
             if (objUploadOutputClass.Status == 0)
             {
