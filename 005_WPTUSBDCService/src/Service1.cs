@@ -166,22 +166,21 @@ namespace WPT_USBDCService
             }
             catch (Exception ex)
             {
-                Exception oEx = ex;
                 StringBuilder exMsg = new StringBuilder();
-                if (!string.IsNullOrEmpty(oEx.Message))
+                if (!string.IsNullOrEmpty(ex.Message))
                 {
-                    exMsg.Append(oEx.Message + ";");
+                    exMsg.Append(ex.Message + ";");
                 }
-                if (oEx.InnerException != null)
+                if (ex.InnerException != null)
                 {
-                    exMsg.Append(oEx.InnerException.ToString() + ";");
+                    exMsg.Append(ex.InnerException.ToString() + ";");
                 }
-                if (oEx.StackTrace != null)
+                if (ex.StackTrace != null)
                 {
-                    exMsg.Append(oEx.StackTrace.ToString());
+                    exMsg.Append(ex.StackTrace.ToString());
                 }
                 // Only the message is logged, not the inner exception or stack trace.
-                LogUtility.LogMessage(constLogSource, "Exception-" + oEx.Message, LogUtility.LogLevel.Error);
+                LogUtility.LogMessage(constLogSource, "Exception-" + ex.Message, LogUtility.LogLevel.Error);
                 System.Threading.Thread.Sleep(checked((int)SMS_POLL_TIME));
             }
 
