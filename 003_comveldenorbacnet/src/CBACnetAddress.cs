@@ -62,8 +62,7 @@ public class CBACnetAddress : IDisposable {
     // The getter's result is discarded and the bytes come from the static GetBytes buffer. These
     // two calls must stay adjacent and in this order.
     BACnCSharpPINVOKE.CBACnetAddress_GetMACAddressData(swigCPtr);
-    byte [] netBytes = BACnCSharpPINVOKE.GetBytes();
-    return netBytes;
+    return BACnCSharpPINVOKE.GetBytes();
   }
 
   public int Copy(CBACnetAddress source) {

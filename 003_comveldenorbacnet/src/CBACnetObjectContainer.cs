@@ -141,8 +141,7 @@ public class CBACnetObjectContainer : IDisposable {
     // These two calls must stay adjacent. GetBytes takes no handle, so the bytes come from the
     // preceding native call.
     BACnCSharpPINVOKE.CBACnetObjectContainer_GetObjectAsBytes(swigCPtr);
-    byte [] bytes = BACnCSharpPINVOKE.GetBytes();
-    return bytes;
+    return BACnCSharpPINVOKE.GetBytes();
   }
 
   /// <summary>

@@ -124,7 +124,7 @@ public class CBACnetObjectEventLog : CBACnetObjectContainer {
   /// </summary>
   public byte[] GetLogBuffer() {
     BACnCSharpPINVOKE.CBACnetObjectEventLog_GetLogBuffer(swigCPtr);
-    byte[] bytes = BACnCSharpPINVOKE.GetBytes(); return bytes;
+    return BACnCSharpPINVOKE.GetBytes();
   }
 
   public int GetLogBufferLength() {

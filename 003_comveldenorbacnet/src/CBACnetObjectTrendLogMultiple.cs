@@ -181,8 +181,7 @@ public class CBACnetObjectTrendLogMultiple : CBACnetObjectContainer {
   /// </summary>
   public byte[] GetLogBuffer() {
     BACnCSharpPINVOKE.CBACnetObjectTrendLogMultiple_GetLogBuffer(swigCPtr);
-    byte[] byteValue = BACnCSharpPINVOKE.GetBytes();
-    return byteValue;
+    return BACnCSharpPINVOKE.GetBytes();
 }
 
   public int GetLogBufferLength() {
