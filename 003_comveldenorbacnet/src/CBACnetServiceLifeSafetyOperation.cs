@@ -161,7 +161,7 @@ public class CBACnetServiceLifeSafetyOperation : IDisposable {
   }
 
   public bool GetObjectIdentifierFlag() {
-    bool ret = (bool)BACnCSharpPINVOKE.CBACnetServiceLifeSafetyOperation_GetObjectIdentifierFlag(swigCPtr);
+    bool ret = BACnCSharpPINVOKE.CBACnetServiceLifeSafetyOperation_GetObjectIdentifierFlag(swigCPtr);
     return ret;
   }
 
@@ -194,7 +194,7 @@ CBACnetCharacterString ret = new CBACnetCharacterString(BACnCSharpPINVOKE.CBACne
   }
 
   public bool HasError() {
-    bool ret = (bool)BACnCSharpPINVOKE.CBACnetServiceLifeSafetyOperation_HasError(swigCPtr);
+    bool ret = BACnCSharpPINVOKE.CBACnetServiceLifeSafetyOperation_HasError(swigCPtr);
     return ret;
   }
 
