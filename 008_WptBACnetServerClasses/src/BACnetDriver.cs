@@ -441,6 +441,7 @@ namespace WptBACnetServerClasses
                                 // IPv6 nor loopback.
                                 IPParts = uniAddress.Address.ToString().Split('.');
                                 IPAddressStr = IPParts[IPParts.Length - 1];
+                                bFound = true;
 
                                 break;
                             }
@@ -2664,13 +2665,13 @@ namespace WptBACnetServerClasses
                                     isOccSupported = false;
                             }
 
-                            // Column 14 is the occupancy state of the other-state setpoint row.
+                            // Column 15 is the occupancy state of the other-state setpoint row.
                             // The "other" values are used only when that row exists and its state
                             // differs from the current one. Otherwise each "other" value falls
                             // back to the current value.
-                            if (!reader.IsDBNull(10) && !reader.IsDBNull(14))
+                            if (!reader.IsDBNull(10) && !reader.IsDBNull(15))
                             {
-                                if (Int32.Parse(reader[10].ToString()) != Int32.Parse(reader[14].ToString()))
+                                if (Int32.Parse(reader[10].ToString()) != Int32.Parse(reader[15].ToString()))
                                     isOtherOccSupported = true;
                             }
 
@@ -2944,12 +2945,10 @@ namespace WptBACnetServerClasses
                     if (m_IsAduraPresent == true)
                     {
                         CBACnetObjectPropertyValues AduraPropertyValues = new CBACnetObjectPropertyValues();
-                        // At this point deviceIDs still holds the thermostat IDs marked in this
-                        // poll, because it is not cleared first. Those IDs are followed by the
-                        // lighting database IDs, which are recovered by subtracting the offset.
+                        // The lighting database IDs are recovered by subtracting the offset.
+                        deviceIDs = String.Empty;
                         for (int index = 0; index < virtualAduraDeviceList.Count; index++)
                         {
-                            // Appends after the thermostat IDs.
                             if (deviceIDs.Length == 0)
                             {
                                 deviceIDs = (virtualAduraDeviceList[index] - m_MAX_WPTBACnetObjectIDGap).ToString();
@@ -3489,9 +3488,7 @@ namespace WptBACnetServerClasses
                 if (IsBitSet(statusFlags, 3) == true)
                 {
                     propValue = propertyValues.GetObjectPropertyValues().Add(deviceID, BACnetObjectType.OBJECT_TYPE_ANALOG_INPUT, 4, BACnetPropertyIdentifier.PROP_PRESENT_VALUE);
-                    // The status is sent as a signed integer. At startup the same object is given
-                    // a real (float) value instead.
-                    propValue.GetWriteValue().SetSignedInteger(Status);
+                    propValue.GetWriteValue().SetReal(Status);
                 }
             }
             catch (Exception ex)

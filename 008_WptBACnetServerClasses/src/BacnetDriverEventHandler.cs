@@ -490,13 +490,11 @@ namespace WptBACnetServerClasses
                                 else
                                 {
                                     dataReader = dbHelper.GetRecordset("select TOP 1 SetTemp, ISNULL(DeadbandSpan, 0) from WPT_FwdChannelData f where OrginatorID = " + strNodeID
-                                                            + " AND NetworkID= " + strNetworkID + " AND ProcessStatusID IN (2400,2410) Order By ProcessStatusID");
+                                                            + " AND NetworkID= " + strNetworkID + " AND ProcessStatusID IN (2400,2410) Order By ID DESC");
                                     if (dataReader.Read())
                                     {
                                         // The same formula without subtracting the span gives the
-                                        // upper edge: SetTemp 72 with span 4 gives 74. This query
-                                        // orders by ProcessStatusID, while the cool-above branch
-                                        // orders by ID DESC.
+                                        // upper edge: SetTemp 72 with span 4 gives 74.
                                         coolAbove = (int)(Math.Truncate((2 * (float.Parse(dataReader[0].ToString())) + float.Parse(dataReader[1].ToString()) + 1) / 2));
 
                                     }

@@ -23,8 +23,8 @@ namespace WptTests
 
         /// <summary>
         /// The test nodes with a new, analyzed reading each (8002, 8006 and 8007 deadband with heat
-        /// below 70 and cool above 74; 8005 unoccupied), then the driver's start from WAITFORDB to
-        /// DONE.
+        /// below 70 and cool above 74; 8005 unoccupied; 8001 with a setpoint row of 65 for the other
+        /// occupancy state), then the driver's start from WAITFORDB to DONE.
         /// </summary>
         private static void Start()
         {
@@ -35,6 +35,8 @@ namespace WptTests
             SetTemperatureUnit(1);
             Execute(@"DELETE FROM WPT_FwdChannelData WHERE OrginatorId BETWEEN 8001 AND 8008;
                 UPDATE WPT_sysConfig SET ConfigValue = '0' WHERE ConfigName = 'BACnetRestartFlag';
+                DELETE FROM WPT_NodeCurrentSetPoint WHERE NodeID = 8001;
+                INSERT INTO WPT_NodeCurrentSetPoint (NodeID, NetworkID, SetpointTemperature, OccState, StatusID) VALUES (8001, 98, 65, 2, 1250);
                 REPLACE INTO WPT_Nodes (ID, NodeName, NetworkID, IsDeadband, WPTSWVersion, BACnetObjectID) VALUES
                     (8001, 'Node 8001', 98, 0, 40, 8001), (8002, 'Node 8002', 98, 1, 40, 8002), (8003, 'Node 8003', 98, 0, 40, 8003),
                     (8004, 'Node 8004', 98, 0, 40, 8004), (8005, 'Node 8005', 98, 0, 40, 8005), (8006, 'Node 8006', 98, 1, 40, 8006),
@@ -54,6 +56,7 @@ namespace WptTests
             Assert.Equal("Node 8001_Current_Temp", Read(8001, BACnetObjectType.OBJECT_TYPE_ANALOG_INPUT, 1, BACnetPropertyIdentifier.PROP_OBJECT_NAME));
             Assert.Equal("70.5", Read(8001, BACnetObjectType.OBJECT_TYPE_ANALOG_INPUT, 1, BACnetPropertyIdentifier.PROP_PRESENT_VALUE));
             Assert.Equal("72", Read(8001, BACnetObjectType.OBJECT_TYPE_ANALOG_OUTPUT, 1, BACnetPropertyIdentifier.PROP_PRESENT_VALUE));
+            Assert.Equal("65", Read(8001, BACnetObjectType.OBJECT_TYPE_ANALOG_OUTPUT, 2, BACnetPropertyIdentifier.PROP_PRESENT_VALUE));
             Assert.Equal("1", Read(8001, BACnetObjectType.OBJECT_TYPE_BINARY_OUTPUT, 1, BACnetPropertyIdentifier.PROP_PRESENT_VALUE));
             Assert.Equal("74", Read(8002, BACnetObjectType.OBJECT_TYPE_ANALOG_OUTPUT, 3, BACnetPropertyIdentifier.PROP_PRESENT_VALUE));
             Assert.Equal("70", Read(8002, BACnetObjectType.OBJECT_TYPE_ANALOG_OUTPUT, 4, BACnetPropertyIdentifier.PROP_PRESENT_VALUE));
@@ -144,11 +147,12 @@ namespace WptTests
                 Assert.Equal("300", Read(2200006, BACnetObjectType.OBJECT_TYPE_ANALOG_INPUT, 2, BACnetPropertyIdentifier.PROP_PRESENT_VALUE));
                 Assert.Equal("2", Read(2200006, BACnetObjectType.OBJECT_TYPE_ANALOG_INPUT, 4, BACnetPropertyIdentifier.PROP_PRESENT_VALUE));
 
-                Execute("UPDATE Adura_Lighting SET KW = 2.5, BACnetStatus = 2520 WHERE ID = 5");
+                // Row 8001, with no device of its own, has the ID of a thermostat that this poll publishes.
+                Execute("UPDATE Adura_Lighting SET KW = 2.5, BACnetStatus = 2520 WHERE ID = 5; INSERT INTO Adura_Lighting VALUES (8001, 'Stair.LC1R.3', 1, 1, 100, 1, 2520)");
                 Poll();
 
                 Assert.Equal("2.5", Read(2200005, BACnetObjectType.OBJECT_TYPE_ANALOG_INPUT, 1, BACnetPropertyIdentifier.PROP_PRESENT_VALUE));
-                Assert.Equal(new[] { "2530" }, Query("SELECT BACnetStatus FROM Adura_Lighting WHERE ID = 5"));
+                Assert.Equal(new[] { "2530", "2520" }, Query("SELECT BACnetStatus FROM Adura_Lighting WHERE ID IN (5, 8001) ORDER BY ID"));
             }
             finally
             {
