@@ -129,28 +129,28 @@ namespace ASP {
             {
                 txtStartDate.Text = DateTime.Now.AddDays(-1).ToString().Split(' ')[0];
                 txtEndDate.Text = DateTime.Now.ToString().Split(' ')[0];
-                StartTime_DropDownList.Text = DateTime.Now.Hour + ":00 " + (DateTime.Now.ToString()).Split(' ')[2];
-                EndTime_DropDownList.Text = DateTime.Now.Hour + ":00 " + (DateTime.Now.ToString()).Split(' ')[2];
+                StartTime_DropDownList.Text = DateTime.Now.Hour + ":00 " + DateTime.Now.ToString("tt", System.Globalization.CultureInfo.InvariantCulture);
+                EndTime_DropDownList.Text = DateTime.Now.Hour + ":00 " + DateTime.Now.ToString("tt", System.Globalization.CultureInfo.InvariantCulture);
                 
                 if (DateTime.Now.Hour == 12)
                 {
-                    StartTime_DropDownList.SelectedValue = DateTime.Now.Hour + ":00 " + (DateTime.Now.ToString()).Split(' ')[2];
-                    EndTime_DropDownList.SelectedValue = (DateTime.Now.Hour - 11) + ":00 " + (DateTime.Now.ToString()).Split(' ')[2];
+                    StartTime_DropDownList.SelectedValue = DateTime.Now.Hour + ":00 " + DateTime.Now.ToString("tt", System.Globalization.CultureInfo.InvariantCulture);
+                    EndTime_DropDownList.SelectedValue = (DateTime.Now.Hour - 11) + ":00 " + DateTime.Now.ToString("tt", System.Globalization.CultureInfo.InvariantCulture);
                 }
                 else if(DateTime.Now.Hour > 12)
                 {
-                    StartTime_DropDownList.SelectedValue = (DateTime.Now.Hour - 12) + ":00 " + (DateTime.Now.ToString()).Split(' ')[2];
-                    EndTime_DropDownList.SelectedValue = (DateTime.Now.Hour - 11) + ":00 " + (DateTime.Now.ToString()).Split(' ')[2];
-                    if (DateTime.Now.Hour == 23 && (DateTime.Now.ToString()).Split(' ')[2] == "PM")
+                    StartTime_DropDownList.SelectedValue = (DateTime.Now.Hour - 12) + ":00 " + DateTime.Now.ToString("tt", System.Globalization.CultureInfo.InvariantCulture);
+                    EndTime_DropDownList.SelectedValue = (DateTime.Now.Hour - 11) + ":00 " + DateTime.Now.ToString("tt", System.Globalization.CultureInfo.InvariantCulture);
+                    if (DateTime.Now.Hour == 23 && DateTime.Now.ToString("tt", System.Globalization.CultureInfo.InvariantCulture) == "PM")
                     {
                         EndTime_DropDownList.SelectedValue = (DateTime.Now.Hour - 11) + ":00 " + "AM";
                     }
                 }
                 else if (DateTime.Now.Hour < 12)
                 {
-                    StartTime_DropDownList.SelectedValue = DateTime.Now.Hour + ":00 " + (DateTime.Now.ToString()).Split(' ')[2];
-                    EndTime_DropDownList.SelectedValue = (DateTime.Now.Hour + 1) + ":00 " + (DateTime.Now.ToString()).Split(' ')[2];
-                    if (DateTime.Now.Hour == 11 && (DateTime.Now.ToString()).Split(' ')[2] == "AM")
+                    StartTime_DropDownList.SelectedValue = DateTime.Now.Hour + ":00 " + DateTime.Now.ToString("tt", System.Globalization.CultureInfo.InvariantCulture);
+                    EndTime_DropDownList.SelectedValue = (DateTime.Now.Hour + 1) + ":00 " + DateTime.Now.ToString("tt", System.Globalization.CultureInfo.InvariantCulture);
+                    if (DateTime.Now.Hour == 11 && DateTime.Now.ToString("tt", System.Globalization.CultureInfo.InvariantCulture) == "AM")
                     {
                         EndTime_DropDownList.SelectedValue = (DateTime.Now.Hour + 1) + ":00 " + "PM";
                     }

@@ -8,8 +8,11 @@ using System.IO;
 using System.Linq;
 using System.Net;
 using System.Net.Http;
+using System.Reflection;
 using System.Text.RegularExpressions;
+using System.Threading;
 using System.Threading.Tasks;
+using System.Web.UI.WebControls;
 using Xunit;
 
 namespace WptTests
@@ -95,6 +98,55 @@ namespace WptTests
             {
                 TestSite.Query("RENAME TABLE WPT_FwdChannelRawData_Away TO WPT_FwdChannelRawData");
             }
+        }
+
+        [Fact]
+        public void ThePageOpensOnTheCurrentHourUnderATwentyFourHourCulture()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("en-GB");
+            try
+            {
+                // Mono's System.Web takes over the test domain's configuration when the page is built;
+                // the page goes on reading this test's settings, as it reads Web.config in the web host.
+                FieldInfo configuration = typeof(ConfigurationManager).GetField("configSystem", BindingFlags.Static | BindingFlags.NonPublic);
+                object settings = configuration.GetValue(null);
+                AdminPage page = new AdminPage();
+                configuration.SetValue(null, settings);
+                string hour = DateTime.Now.ToString("h:00 tt", CultureInfo.InvariantCulture);
+
+                page.Open();
+
+                Assert.Contains(page.StartTime.SelectedValue, new[] { hour, DateTime.Now.ToString("h:00 tt", CultureInfo.InvariantCulture) });
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
+        }
+
+        /// <summary>
+        /// The administration page with the controls that admin.aspx declares for its load.
+        /// </summary>
+        private class AdminPage : ASP.Admin
+        {
+            public AdminPage()
+            {
+                txtStartDate = new TextBox();
+                txtEndDate = new TextBox();
+                StartTime_DropDownList = new DropDownList();
+                EndTime_DropDownList = new DropDownList();
+                for (int hour = 0; hour < 24; hour++)
+                {
+                    string time = (hour % 12 == 0 ? 12 : hour % 12) + ":00 " + (hour < 12 ? "AM" : "PM");
+                    StartTime_DropDownList.Items.Add(time);
+                    EndTime_DropDownList.Items.Add(time);
+                }
+            }
+
+            public DropDownList StartTime => StartTime_DropDownList;
+
+            public void Open() => Page_Load(this, EventArgs.Empty);
         }
 
         private static string[] Dates(string date)
